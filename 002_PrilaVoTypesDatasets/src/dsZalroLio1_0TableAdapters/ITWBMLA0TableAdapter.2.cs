@@ -1,0 +1,188 @@
+namespace PrilaVo.Types.Datasets.dsZalroLio1_0TableAdapters {
+    public partial class ITWBMLA0TableAdapter : global::System.ComponentModel.Component {
+        /// <summary>
+        /// Convenience overload that updates one layer row while keeping its key. The layer is
+        /// located by Original_IDPROJECT, Original_IDBOORPUNT and Original_TOT, which come last
+        /// here. Every other argument is a new field value. The DataObjectMethod attribute with
+        /// true marks this as the default Update method that data-source designers offer for this
+        /// adapter. The GeneratedCode attribute ties the method to the typed DataSet generator, so
+        /// hand edits here can be lost when the dataset is regenerated. Partial-class files are the
+        /// place for custom additions. LAGUID and StreamlineGUID are plain Guid rather than
+        /// nullable, so a caller always has to supply a value for them. Every other non-key value
+        /// can be passed as null. The three key parameters are non-nullable, so a row cannot be
+        /// targeted without all three.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, true)]
+        public virtual int Update(
+                    global::System.Nullable<double> VAN, 
+                    string H, 
+                    global::System.Nullable<int> M, 
+                    string T1, 
+                    global::System.Nullable<int> T1GRAD, 
+                    string T2, 
+                    global::System.Nullable<int> T2GRAD, 
+                    string T3, 
+                    global::System.Nullable<int> T3GRAD, 
+                    string T4, 
+                    global::System.Nullable<int> T4GRAD, 
+                    global::System.Nullable<int> ORGSTF, 
+                    global::System.Nullable<int> LUTUM, 
+                    global::System.Nullable<int> SILT, 
+                    global::System.Nullable<int> ZAND, 
+                    global::System.Nullable<int> GRIND, 
+                    global::System.Nullable<double> M50, 
+                    global::System.Nullable<double> K, 
+                    string BOORSYS, 
+                    string OPMERKING1, 
+                    string BZB1, 
+                    string BZB1GRAD, 
+                    string BZB2, 
+                    string BZB2GRAD, 
+                    string BZB3, 
+                    string BZB4, 
+                    string BZB3GRAD, 
+                    string BZB4GRAD, 
+                    string OW, 
+                    string GEUR, 
+                    string GEURGRAD, 
+                    global::System.Nullable<double> GEURPID, 
+                    string KLEURA1, 
+                    string KLEURA2, 
+                    string KLEURB1, 
+                    string KLEURB2, 
+                    string OPMERKING2, 
+                    string EXTRA1, 
+                    string EXTRA2, 
+                    string EXTRA3, 
+                    string EXTRA4, 
+                    string EXTRA5, 
+                    string SELECTIE, 
+                    global::System.Nullable<int> BOORGAT, 
+                    string CONSIST, 
+                    string BZB1HRKMST, 
+                    string BZB2HRKMST, 
+                    string BZB3HRKMST, 
+                    string BZB4HRKMST, 
+                    string PAKMRESULT, 
+                    string S, 
+                    string A, 
+                    string T1M, 
+                    string T1C, 
+                    string T1A, 
+                    string T2M, 
+                    string T2C, 
+                    string T2A, 
+                    string T3M, 
+                    string T3C, 
+                    string T3A, 
+                    string T4M, 
+                    string T4C, 
+                    string T4A, 
+                    string PERCINVOER, 
+                    global::System.Nullable<int> TextureID, 
+                    string DLCRESULT, 
+                    global::System.Nullable<double> HPLCRESULT, 
+                    global::System.Guid LAGUID, 
+                    global::System.Nullable<int> OVAMID, 
+                    global::System.Nullable<int> VOCHT, 
+                    global::System.Nullable<int> PUIN, 
+                    string VEENSOORT, 
+                    string VEENAMORF, 
+                    string KALK, 
+                    string NIEUWVORM, 
+                    string NIEUWVGRAD, 
+                    string SEDSTRUCT, 
+                    string SEDLGGRENS, 
+                    string SEDTREND, 
+                    string GEOLINT, 
+                    string HORIZONT, 
+                    string BODEMKINT, 
+                    string VLEKKLINT, 
+                    string VLEKKLHFD, 
+                    string VLEKKLBIJ, 
+                    string VLEKGRAD, 
+                    string STEENSOORT, 
+                    string VLEK2KLINT, 
+                    string VLEK2KLHFD, 
+                    string VLEK2KLBIJ, 
+                    string VLEK2GRAD, 
+                    string ORGAFZETTING, 
+                    string ZANDSORT, 
+                    string GRINDSORT, 
+                    string BIOGENBIJMENG, 
+                    string BIOGENBIJMENGGRAD, 
+                    string NIEUWVORM2, 
+                    string NIEUWV2GRAD, 
+                    string ARCHINDIC1, 
+                    string ARCHINDIC1GRAD, 
+                    string ARCHINDIC2, 
+                    string ARCHINDIC2GRAD, 
+                    string ARCHINDIC3, 
+                    string ARCHINDIC3GRAD, 
+                    string ARCHINDIC4, 
+                    string ARCHINDIC4GRAD, 
+                    string ARCHINDIC5, 
+                    string ARCHINDIC5GRAD, 
+                    global::System.Nullable<double> SleufLengte, 
+                    global::System.Nullable<double> SleufBreedte, 
+                    global::System.Nullable<double> SleufVolume, 
+                    string MonsMeth, 
+                    global::System.Nullable<double> Ec, 
+                    global::System.Nullable<int> TypePid, 
+                    global::System.Nullable<global::System.DateTime> DateLastChanged, 
+                    string TextureTertiaryCode, 
+                    string TexturePlasticityCode, 
+                    string TextureGrainShapeCode, 
+                    string TextureFormCode, 
+                    string TextureSurfaceCode, 
+                    string TextureParticleStrengthCode, 
+                    string RockShapeCode, 
+                    string RockWeatheringCode, 
+                    string UpperBoundaryDeterminationCode, 
+                    string LowerBoundaryDeterminationCode, 
+                    string AnthropogenicCode, 
+                    string BeddingCode, 
+                    string IsRootedCode, 
+                    string BZB5, 
+                    string BZB5GRAD, 
+                    string BZB5HRKMST, 
+                    string BZB6, 
+                    string BZB6GRAD, 
+                    string BZB6HRKMST, 
+                    string BZB7, 
+                    string BZB7GRAD, 
+                    string BZB7HRKMST, 
+                    string TENSILESTRENGTHCODE, 
+                    string SampleQualityClassCode, 
+                    string DisperseInhomogeneityCode, 
+                    string DrillingProgressCode, 
+                    string SecondaryBeddingTypeCode, 
+                    string SecondaryBeddingThicknessCode, 
+                    string SecondaryBeddingGradationCode, 
+                    string KQualificationCode, 
+                    global::System.Nullable<double> ColometricValue, 
+                    global::System.Guid StreamlineGUID, 
+                    string DiscontinuityCauseCode, 
+                    string FieldworkMoistureMethodCode, 
+                    int Original_IDPROJECT, 
+                    int Original_IDBOORPUNT, 
+                    double Original_TOT) {
+            // The three original key values are passed twice. First they are passed as the new
+            // IDPROJECT, IDBOORPUNT and TOT values, and again at the end as the originals. This
+            // makes the new key equal to the old one, so this overload can never move a layer to
+            // another project, borehole or bottom depth. Changing TOT needs the full overload with
+            // separate new and original values. Apart from the three leading keys, every argument
+            // is forwarded in the same order as this method's own parameter list. The target
+            // overload binds by position, and most of the field parameters are strings, so two
+            // swapped names still compile and silently write each value into the other column. A
+            // pair like BZB3, BZB4 followed by BZB3GRAD, BZB4GRAD shows how easy this is to get
+            // wrong. When a column is added to or removed from the table, this argument list has
+            // to change together with the target overload's signature. The integer result of the
+            // called overload is passed back unchanged, so callers see exactly what it reports.
+            return this.Update(Original_IDPROJECT, Original_IDBOORPUNT, Original_TOT, VAN, H, M, T1, T1GRAD, T2, T2GRAD, T3, T3GRAD, T4, T4GRAD, ORGSTF, LUTUM, SILT, ZAND, GRIND, M50, K, BOORSYS, OPMERKING1, BZB1, BZB1GRAD, BZB2, BZB2GRAD, BZB3, BZB4, BZB3GRAD, BZB4GRAD, OW, GEUR, GEURGRAD, GEURPID, KLEURA1, KLEURA2, KLEURB1, KLEURB2, OPMERKING2, EXTRA1, EXTRA2, EXTRA3, EXTRA4, EXTRA5, SELECTIE, BOORGAT, CONSIST, BZB1HRKMST, BZB2HRKMST, BZB3HRKMST, BZB4HRKMST, PAKMRESULT, S, A, T1M, T1C, T1A, T2M, T2C, T2A, T3M, T3C, T3A, T4M, T4C, T4A, PERCINVOER, TextureID, DLCRESULT, HPLCRESULT, LAGUID, OVAMID, VOCHT, PUIN, VEENSOORT, VEENAMORF, KALK, NIEUWVORM, NIEUWVGRAD, SEDSTRUCT, SEDLGGRENS, SEDTREND, GEOLINT, HORIZONT, BODEMKINT, VLEKKLINT, VLEKKLHFD, VLEKKLBIJ, VLEKGRAD, STEENSOORT, VLEK2KLINT, VLEK2KLHFD, VLEK2KLBIJ, VLEK2GRAD, ORGAFZETTING, ZANDSORT, GRINDSORT, BIOGENBIJMENG, BIOGENBIJMENGGRAD, NIEUWVORM2, NIEUWV2GRAD, ARCHINDIC1, ARCHINDIC1GRAD, ARCHINDIC2, ARCHINDIC2GRAD, ARCHINDIC3, ARCHINDIC3GRAD, ARCHINDIC4, ARCHINDIC4GRAD, ARCHINDIC5, ARCHINDIC5GRAD, SleufLengte, SleufBreedte, SleufVolume, MonsMeth, Ec, TypePid, DateLastChanged, TextureTertiaryCode, TexturePlasticityCode, TextureGrainShapeCode, TextureFormCode, TextureSurfaceCode, TextureParticleStrengthCode, RockShapeCode, RockWeatheringCode, UpperBoundaryDeterminationCode, LowerBoundaryDeterminationCode, AnthropogenicCode, BeddingCode, IsRootedCode, BZB5, BZB5GRAD, BZB5HRKMST, BZB6, BZB6GRAD, BZB6HRKMST, BZB7, BZB7GRAD, BZB7HRKMST, TENSILESTRENGTHCODE, SampleQualityClassCode, DisperseInhomogeneityCode, DrillingProgressCode, SecondaryBeddingTypeCode, SecondaryBeddingThicknessCode, SecondaryBeddingGradationCode, KQualificationCode, ColometricValue, StreamlineGUID, DiscontinuityCauseCode, FieldworkMoistureMethodCode, Original_IDPROJECT, Original_IDBOORPUNT, Original_TOT);
+        }
+    }
+}
