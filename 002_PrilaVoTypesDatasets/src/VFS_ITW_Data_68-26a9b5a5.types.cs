@@ -7,6 +7,139 @@ namespace PrilaVo.Types.Datasets {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal ITWBMPE0DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected ITWBMPE0DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn IDPROJECTColumn {
+                get {
+                    return this.columnIDPROJECT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn IDBOORPUNTColumn {
+                get {
+                    return this.columnIDBOORPUNT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn IDPEILBUISColumn {
+                get {
+                    return this.columnIDPEILBUIS;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event ITWBMPE0RowChangeEventHandler ITWBMPE0RowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event ITWBMPE0RowChangeEventHandler ITWBMPE0RowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event ITWBMPE0RowChangeEventHandler ITWBMPE0RowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event ITWBMPE0RowChangeEventHandler ITWBMPE0RowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                ITWBMPE0DataTable cln = ((ITWBMPE0DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new ITWBMPE0DataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal void InitVars() {
+                this.columnIDPROJECT = base.Columns["IDPROJECT"];
+                this.columnIDBOORPUNT = base.Columns["IDBOORPUNT"];
+                this.columnIDPEILBUIS = base.Columns["IDPEILBUIS"];
+                this.columnPEILNAAM = base.Columns["PEILNAAM"];
+                this.columnDATUM = base.Columns["DATUM"];
+                this.columnFILTERVAN = base.Columns["FILTERVAN"];
+                this.columnFILTERTOT = base.Columns["FILTERTOT"];
+                this.columnREFVLAK = base.Columns["REFVLAK"];
+                this.columnBENTVAN = base.Columns["BENTVAN"];
+                this.columnBENTTOT = base.Columns["BENTTOT"];
+                this.columnLENGTE = base.Columns["LENGTE"];
+                this.columnBOVENKANT = base.Columns["BOVENKANT"];
+                this.columnWWV = base.Columns["WWV"];
+                this.columnDIAMETER = base.Columns["DIAMETER"];
+                this.columnMATERIAAL = base.Columns["MATERIAAL"];
+                this.columnCASINGVAN = base.Columns["CASINGVAN"];
+                this.columnCASINGTOT = base.Columns["CASINGTOT"];
+                this.columnGRIND = base.Columns["GRIND"];
+                this.columnSTRAATPOT = base.Columns["STRAATPOT"];
+                this.columnFILTERKOUS = base.Columns["FILTERKOUS"];
+                this.columnDOORLOOP = base.Columns["DOORLOOP"];
+                this.columnGESPOELD = base.Columns["GESPOELD"];
+                this.columnLGEZOGEN = base.Columns["LGEZOGEN"];
+                this.columnOPMERKING = base.Columns["OPMERKING"];
+                this.columnEXTRA1 = base.Columns["EXTRA1"];
+                this.columnEXTRA2 = base.Columns["EXTRA2"];
+                this.columnEXTRA3 = base.Columns["EXTRA3"];
+                this.columnEXTRA4 = base.Columns["EXTRA4"];
+                this.columnEXTRA5 = base.Columns["EXTRA5"];
+                this.columnSELECTIE = base.Columns["SELECTIE"];
+                this.columnPLAATSING = base.Columns["PLAATSING"];
+                this.columnGWS = base.Columns["GWS"];
+                this.columnBINNENDOLD = base.Columns["BINNENDOLD"];
+                this.columnBINNENDIAM = base.Columns["BINNENDIAM"];
+                this.columnUITDIENST = base.Columns["UITDIENST"];
+                this.columnDATUITDNST = base.Columns["DATUITDNST"];
+                this.columnVERVIDPEIL = base.Columns["VERVIDPEIL"];
+                this.columnPH = base.Columns["PH"];
+                this.columnEC = base.Columns["EC"];
+                this.columnTEMPRTR = base.Columns["TEMPRTR"];
+                this.columnAFGEPOMPT = base.Columns["AFGEPOMPT"];
+                this.columnPBSOORT = base.Columns["PBSOORT"];
+                this.columnPEGUID = base.Columns["PEGUID"];
+                this.columnREFBOPB = base.Columns["REFBOPB"];
+                this.columnMATERIAALCODE = base.Columns["MATERIAALCODE"];
+                this.columnECWERKWATER = base.Columns["ECWERKWATER"];
+                this.columnDateLastChanged = base.Columns["DateLastChanged"];
+                this.columnPurgeTechniqueCode = base.Columns["PurgeTechniqueCode"];
+                this.columnPurgeDuration = base.Columns["PurgeDuration"];
+                this.columnStreamlineGUID = base.Columns["StreamlineGUID"];
+                this.columnMeshSize = base.Columns["MeshSize"];
+                this.columnBroID = base.Columns["BroID"];
+                this.columnLeakingtestCode = base.Columns["LeakingtestCode"];
+            }
+            
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             private void InitClass() {
                 // The columns are added in a fixed order. That order becomes the column index
                 // order and the element order used for XML serialization, so moving or inserting
@@ -340,8 +473,58 @@ namespace PrilaVo.Types.Datasets {
             }
         }
         
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ITWBMPE0Row : global::System.Data.DataRow {
+            
+            private ITWBMPE0DataTable tableITWBMPE0;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal ITWBMPE0Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableITWBMPE0 = ((ITWBMPE0DataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public class ITWBMPE0RowChangeEvent : global::System.EventArgs {
+            
+            private ITWBMPE0Row eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public ITWBMPE0RowChangeEvent(ITWBMPE0Row row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public ITWBMPE0Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public delegate void ITWBMPE0RowChangeEventHandler(object sender, ITWBMPE0RowChangeEvent e);
+        
         public partial class ITWBMLA0DataTable : global::System.Data.TypedTableBase<ITWBMLA0Row> {
             
             /// <summary>

@@ -4,16 +4,191 @@ namespace PrilaVo.Types.Datasets {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dsFieldProject")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class dsFieldProject : global::System.Data.DataSet {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class tblMeasurementPointsDataTable : global::System.Data.TypedTableBase<tblMeasurementPointsRow> {
+            
+            private global::System.Data.DataColumn columnMpID;
+            
+            private global::System.Data.DataColumn columnMpName;
+            
+            private global::System.Data.DataColumn columnMpNameNumeric;
+            
+            private global::System.Data.DataColumn columnMpDate;
+            
+            private global::System.Data.DataColumn columnMpDepth;
+            
+            private global::System.Data.DataColumn columnMpXCoord;
+            
+            private global::System.Data.DataColumn columnMpYCoord;
+            
+            private global::System.Data.DataColumn columnMpDrillingMasterCode;
+            
+            private global::System.Data.DataColumn columnMpGroundLevelTypeCode;
+            
+            private global::System.Data.DataColumn columnMpGroundLevelHeight;
+            
+            private global::System.Data.DataColumn columnMpCoverHeight;
+            
+            private global::System.Data.DataColumn columnMpReferencePointTypeCode;
+            
+            private global::System.Data.DataColumn columnMpTypeCode;
+            
+            private global::System.Data.DataColumn columnMpGWT;
+            
+            private global::System.Data.DataColumn columnMpAHT;
+            
+            private global::System.Data.DataColumn columnMpALT;
+            
+            private global::System.Data.DataColumn columnMpRemark;
+            
+            private global::System.Data.DataColumn columnMpCoordinatesPrecisionCode;
+            
+            private global::System.Data.DataColumn columnMpGWT1;
+            
+            private global::System.Data.DataColumn columnMpGWT2;
+            
+            private global::System.Data.DataColumn columnMpGWT3;
+            
+            private global::System.Data.DataColumn columnMpGWT4;
+            
+            private global::System.Data.DataColumn columnMpTrialPitLength;
+            
+            private global::System.Data.DataColumn columnMpTrialPitWidth;
+            
+            private global::System.Data.DataColumn columnMpSampleTakerCode;
+            
+            private global::System.Data.DataColumn columnMpMeasuringMark;
+            
+            private global::System.Data.DataColumn columnTubeType;
+            
+            private global::System.Data.DataColumn columnMpLocationDescription;
+            
+            private global::System.Data.DataColumn columnMpMeasuringMarkDescription;
+            
+            private global::System.Data.DataColumn columnMpLastMaintenanceDescription;
+            
+            private global::System.Data.DataColumn columnMpMaintenanceCode;
+            
+            private global::System.Data.DataColumn columnSlID;
+            
+            private global::System.Data.DataColumn columnPrID;
+            
+            private global::System.Data.DataColumn columnMpGuid;
+            
+            private global::System.Data.DataColumn columnMpDateLastChanged;
+            
+            private global::System.Data.DataColumn columnMpDeleted;
+            
+            private global::System.Data.DataColumn columnMpTrialPitOrientation;
+            
+            private global::System.Data.DataColumn columnMpPointGeometry;
+            
+            private global::System.Data.DataColumn columnMpMvDeviation;
+            
+            private global::System.Data.DataColumn columnMpVerticalPositioningMethodCode;
+            
+            private global::System.Data.DataColumn columnMpStopCriterionCode;
+            
+            private global::System.Data.DataColumn columnMpDescriptionQualityCode;
+            
+            private global::System.Data.DataColumn columnMpContinuouslySampledCode;
+            
+            private global::System.Data.DataColumn columnMpDescriptionLocationCode;
+            
+            private global::System.Data.DataColumn columnMpDescribedMaterialCode;
+            
+            private global::System.Data.DataColumn columnMpCoordinatesTimestamp;
+            
+            private global::System.Data.DataColumn columnMpBroID;
+            
+            private global::System.Data.DataColumn columnMpValidatedCode;
+            
+            private global::System.Data.DataColumn columnCaGUID;
+            
+            private global::System.Data.DataColumn columnMpSortOrder;
+            
+            private global::System.Data.DataColumn columnMpInReports;
+            
+            private global::System.Data.DataColumn columnMpOvamID;
+            
+            private global::System.Data.DataColumn columnMpInExports;
+            
+            private global::System.Data.DataColumn columnMpUsedDevices;
+            
+            private global::System.Data.DataColumn columnMpDrillmasterSignatureJPEG;
+            
+            private global::System.Data.DataColumn columnMpDrillmasterSignatureTimestamp;
+            
+            private global::System.Data.DataColumn columnMpSoilDisposedCode;
+            
+            private global::System.Data.DataColumn columnMpGroundLevelCondition;
+            
+            private global::System.Data.DataColumn columnMpSampleHumidityCode;
+            
+            private global::System.Data.DataColumn columnMpStreamlineGUID;
+            
+            private global::System.Data.DataColumn columnMpDiameter;
+            
+            private global::System.Data.DataColumn columnMpLocationUsageCode;
+            
+            private global::System.Data.DataColumn columnMpIsIndoorsCode;
+            
+            private global::System.Data.DataColumn columnMpGrabNumber;
+            
+            private global::System.Data.DataColumn columnMpGWSFoundCode;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public tblMeasurementPointsDataTable() {
+                this.TableName = "tblMeasurementPoints";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal tblMeasurementPointsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn MpIDColumn {
+                get {
+                    return this.columnMpID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn PrIDColumn {
+                get {
+                    return this.columnPrID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn CaGUIDColumn {
+                get {
+                    return this.columnCaGUID;
+                }
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public global::System.Data.DataColumn MpIsIndoorsCodeColumn {
@@ -450,6 +625,136 @@ namespace PrilaVo.Types.Datasets {
                 base.OnRowChanging(e);
                 if ((this.tblMeasurementPointsRowChanging != null)) {
                     this.tblMeasurementPointsRowChanging(this, new tblMeasurementPointsRowChangeEvent(((tblMeasurementPointsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.tblMeasurementPointsRowDeleted != null)) {
+                    this.tblMeasurementPointsRowDeleted(this, new tblMeasurementPointsRowChangeEvent(((tblMeasurementPointsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.tblMeasurementPointsRowDeleting != null)) {
+                    this.tblMeasurementPointsRowDeleting(this, new tblMeasurementPointsRowChangeEvent(((tblMeasurementPointsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                dsFieldProject ds = new dsFieldProject();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "tblMeasurementPointsDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public delegate void tblMeasurementPointsRowChangeEventHandler(object sender, tblMeasurementPointsRowChangeEvent e);
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class tblMeasurementPointsRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal tblMeasurementPointsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public class tblMeasurementPointsRowChangeEvent : global::System.EventArgs {
+            
+            private tblMeasurementPointsRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public tblMeasurementPointsRowChangeEvent(tblMeasurementPointsRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public tblMeasurementPointsRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
                 }
             }
         }

@@ -6,18 +6,449 @@ namespace PrilaVo.Types.Datasets {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dsFieldProject")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class dsFieldProject : global::System.Data.DataSet {
 
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class tblLayersDataTable : global::System.Data.TypedTableBase<tblLayersRow> {
-
+            
+            private global::System.Data.DataColumn columnLaID;
+            
+            private global::System.Data.DataColumn columnLaTo;
+            
+            private global::System.Data.DataColumn columnLaFrom;
+            
+            private global::System.Data.DataColumn columnLaSoilTypeCode;
+            
+            private global::System.Data.DataColumn columnLaMedianCode;
+            
+            private global::System.Data.DataColumn columnLaAd1TypeCode;
+            
+            private global::System.Data.DataColumn columnLaAd1GradationCode;
+            
+            private global::System.Data.DataColumn columnLaAd2TypeCode;
+            
+            private global::System.Data.DataColumn columnLaAd2GradationCode;
+            
+            private global::System.Data.DataColumn columnLaAd3TypeCode;
+            
+            private global::System.Data.DataColumn columnLaAd3GradationCode;
+            
+            private global::System.Data.DataColumn columnLaAd4TypeCode;
+            
+            private global::System.Data.DataColumn columnLaAd4GradationCode;
+            
+            private global::System.Data.DataColumn columnLaGravelPerc;
+            
+            private global::System.Data.DataColumn columnLaLoamPerc;
+            
+            private global::System.Data.DataColumn columnLaLutumPerc;
+            
+            private global::System.Data.DataColumn columnLaHumusPerc;
+            
+            private global::System.Data.DataColumn columnLaSiltPerc;
+            
+            private global::System.Data.DataColumn columnLaM50;
+            
+            private global::System.Data.DataColumn columnLaDrillingSystemTypeCode;
+            
+            private global::System.Data.DataColumn columnLaOWTypeCode;
+            
+            private global::System.Data.DataColumn columnLaPID;
+            
+            private global::System.Data.DataColumn columnLaPermeability;
+            
+            private global::System.Data.DataColumn columnLaRemark;
+            
+            private global::System.Data.DataColumn columnLaSc1TypeCode;
+            
+            private global::System.Data.DataColumn columnLaSc1GradationCode;
+            
+            private global::System.Data.DataColumn columnLaSc2TypeCode;
+            
+            private global::System.Data.DataColumn columnLaSc2GradationCode;
+            
+            private global::System.Data.DataColumn columnLaSc3TypeCode;
+            
+            private global::System.Data.DataColumn columnLaSc3GradationCode;
+            
+            private global::System.Data.DataColumn columnLaSc4TypeCode;
+            
+            private global::System.Data.DataColumn columnLaSc4GradationCode;
+            
+            private global::System.Data.DataColumn columnLaColourShadeCode;
+            
+            private global::System.Data.DataColumn columnLaColourMainCode;
+            
+            private global::System.Data.DataColumn columnLaColourSubCode;
+            
+            private global::System.Data.DataColumn columnLaOdourTypeCode;
+            
+            private global::System.Data.DataColumn columnLaOdourIntensityCode;
+            
+            private global::System.Data.DataColumn columnLaConsistencyCode;
+            
+            private global::System.Data.DataColumn columnLaSc1OriginCode;
+            
+            private global::System.Data.DataColumn columnLaSc2OriginCode;
+            
+            private global::System.Data.DataColumn columnLaSc3OriginCode;
+            
+            private global::System.Data.DataColumn columnLaSc4OriginCode;
+            
+            private global::System.Data.DataColumn columnLaPAKMarkerResultCode;
+            
+            private global::System.Data.DataColumn columnMpID;
+            
+            private global::System.Data.DataColumn columnLaDrillingSystemDiameter;
+            
+            private global::System.Data.DataColumn columnLaMoisture;
+            
+            private global::System.Data.DataColumn columnLaDebris;
+            
+            private global::System.Data.DataColumn columnLaPeatTypeCode;
+            
+            private global::System.Data.DataColumn columnLaPeatAmorphousCode;
+            
+            private global::System.Data.DataColumn columnLaLimeCode;
+            
+            private global::System.Data.DataColumn columnLaNewFormationCode;
+            
+            private global::System.Data.DataColumn columnLaNewFormationGradCode;
+            
+            private global::System.Data.DataColumn columnLaSedStructureCode;
+            
+            private global::System.Data.DataColumn columnLaSedBoundaryLayerCode;
+            
+            private global::System.Data.DataColumn columnLaSedTrendCode;
+            
+            private global::System.Data.DataColumn columnLaGeoInterpretationCode;
+            
+            private global::System.Data.DataColumn columnLaHorizonCode;
+            
+            private global::System.Data.DataColumn columnLaSoilInterpretationCode;
+            
+            private global::System.Data.DataColumn columnLaSpotColorIntensityCode;
+            
+            private global::System.Data.DataColumn columnLaSpotMainColorCode;
+            
+            private global::System.Data.DataColumn columnLaSpotSubColorCode;
+            
+            private global::System.Data.DataColumn columnLaSpotGradCode;
+            
+            private global::System.Data.DataColumn columnLaRockTypeCode;
+            
+            private global::System.Data.DataColumn columnLaDateLastChanged;
+            
+            private global::System.Data.DataColumn columnLaGuid;
+            
+            private global::System.Data.DataColumn columnLaDeleted;
+            
+            private global::System.Data.DataColumn columnLaSpot2ColorIntensityCode;
+            
+            private global::System.Data.DataColumn columnLaSpot2MainColorCode;
+            
+            private global::System.Data.DataColumn columnLaSpot2SubColorCode;
+            
+            private global::System.Data.DataColumn columnLaSpot2GradCode;
+            
+            private global::System.Data.DataColumn columnLaNewFormation2Code;
+            
+            private global::System.Data.DataColumn columnLaNewFormation2GradCode;
+            
+            private global::System.Data.DataColumn columnLaOrgDepositionCode;
+            
+            private global::System.Data.DataColumn columnLaSandSortingCode;
+            
+            private global::System.Data.DataColumn columnLaGravelSortingCode;
+            
+            private global::System.Data.DataColumn columnLaBiogenAdmixtureCode;
+            
+            private global::System.Data.DataColumn columnLaBiogenAdmixtureGradCode;
+            
+            private global::System.Data.DataColumn columnLaArchIndication1Code;
+            
+            private global::System.Data.DataColumn columnLaArchIndication1GradCode;
+            
+            private global::System.Data.DataColumn columnLaArchIndication2Code;
+            
+            private global::System.Data.DataColumn columnLaArchIndication2GradCode;
+            
+            private global::System.Data.DataColumn columnLaArchIndication3Code;
+            
+            private global::System.Data.DataColumn columnLaArchIndication3GradCode;
+            
+            private global::System.Data.DataColumn columnLaArchIndication4Code;
+            
+            private global::System.Data.DataColumn columnLaArchIndication4GradCode;
+            
+            private global::System.Data.DataColumn columnLaArchIndication5Code;
+            
+            private global::System.Data.DataColumn columnLaArchIndication5GradCode;
+            
+            private global::System.Data.DataColumn columnLaTrialPitLength;
+            
+            private global::System.Data.DataColumn columnLaTrialPitWidth;
+            
+            private global::System.Data.DataColumn columnLaTrailPitVolume;
+            
+            private global::System.Data.DataColumn columnLaSamplingMethodCode;
+            
+            private global::System.Data.DataColumn columnLaEc;
+            
+            private global::System.Data.DataColumn columnLaTypePid;
+            
+            private global::System.Data.DataColumn columnLaTextureTertiaryCode;
+            
+            private global::System.Data.DataColumn columnLaTexturePlasticityCode;
+            
+            private global::System.Data.DataColumn columnLaTextureGrainShapeCode;
+            
+            private global::System.Data.DataColumn columnLaTextureFormCode;
+            
+            private global::System.Data.DataColumn columnLaTextureSurfaceCode;
+            
+            private global::System.Data.DataColumn columnLaTextureParticleStrengthCode;
+            
+            private global::System.Data.DataColumn columnLaRockShapeCode;
+            
+            private global::System.Data.DataColumn columnLaRockWeatheringCode;
+            
+            private global::System.Data.DataColumn columnLaUpperBoundaryDeterminationCode;
+            
+            private global::System.Data.DataColumn columnLaLowerBoundaryDeterminationCode;
+            
+            private global::System.Data.DataColumn columnLaAnthropogenicCode;
+            
+            private global::System.Data.DataColumn columnLaBeddingCode;
+            
+            private global::System.Data.DataColumn columnLaIsRootedCode;
+            
+            private global::System.Data.DataColumn columnLaSc5TypeCode;
+            
+            private global::System.Data.DataColumn columnLaSc5GradationCode;
+            
+            private global::System.Data.DataColumn columnLaSc5OriginCode;
+            
+            private global::System.Data.DataColumn columnLaSc6TypeCode;
+            
+            private global::System.Data.DataColumn columnLaSc6GradationCode;
+            
+            private global::System.Data.DataColumn columnLaSc6OriginCode;
+            
+            private global::System.Data.DataColumn columnLaSc7TypeCode;
+            
+            private global::System.Data.DataColumn columnLaSc7GradationCode;
+            
+            private global::System.Data.DataColumn columnLaSc7OriginCode;
+            
+            private global::System.Data.DataColumn columnLaTensileStrengthCode;
+            
+            private global::System.Data.DataColumn columnLaOvamID;
+            
+            private global::System.Data.DataColumn columnLaSampleQualityClassCode;
+            
+            private global::System.Data.DataColumn columnLaSecondaryBeddingTypeCode;
+            
+            private global::System.Data.DataColumn columnLaSecondaryBeddingThicknessCode;
+            
+            private global::System.Data.DataColumn columnLaSecondaryBeddingGradationCode;
+            
+            private global::System.Data.DataColumn columnLaDisperseInhomogeneityCode;
+            
+            private global::System.Data.DataColumn columnLaDrillingProgressCode;
+            
+            private global::System.Data.DataColumn columnLaKQualificationCode;
+            
+            private global::System.Data.DataColumn columnLaColometricValue;
+            
+            private global::System.Data.DataColumn columnLaStreamlineGUID;
+            
+            private global::System.Data.DataColumn columnLaDiscontinuityCauseCode;
+            
+            private global::System.Data.DataColumn columnLaFieldworkMoistureMethodCode;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public tblLayersDataTable() {
+                this.TableName = "tblLayers";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal tblLayersDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn MpIDColumn {
+                get {
+                    return this.columnMpID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                tblLayersDataTable cln = ((tblLayersDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new tblLayersDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal void InitVars() {
+                this.columnLaID = base.Columns["LaID"];
+                this.columnLaTo = base.Columns["LaTo"];
+                this.columnLaFrom = base.Columns["LaFrom"];
+                this.columnLaSoilTypeCode = base.Columns["LaSoilTypeCode"];
+                this.columnLaMedianCode = base.Columns["LaMedianCode"];
+                this.columnLaAd1TypeCode = base.Columns["LaAd1TypeCode"];
+                this.columnLaAd1GradationCode = base.Columns["LaAd1GradationCode"];
+                this.columnLaAd2TypeCode = base.Columns["LaAd2TypeCode"];
+                this.columnLaAd2GradationCode = base.Columns["LaAd2GradationCode"];
+                this.columnLaAd3TypeCode = base.Columns["LaAd3TypeCode"];
+                this.columnLaAd3GradationCode = base.Columns["LaAd3GradationCode"];
+                this.columnLaAd4TypeCode = base.Columns["LaAd4TypeCode"];
+                this.columnLaAd4GradationCode = base.Columns["LaAd4GradationCode"];
+                this.columnLaGravelPerc = base.Columns["LaGravelPerc"];
+                this.columnLaLoamPerc = base.Columns["LaLoamPerc"];
+                this.columnLaLutumPerc = base.Columns["LaLutumPerc"];
+                this.columnLaHumusPerc = base.Columns["LaHumusPerc"];
+                this.columnLaSiltPerc = base.Columns["LaSiltPerc"];
+                this.columnLaM50 = base.Columns["LaM50"];
+                this.columnLaDrillingSystemTypeCode = base.Columns["LaDrillingSystemTypeCode"];
+                this.columnLaOWTypeCode = base.Columns["LaOWTypeCode"];
+                this.columnLaPID = base.Columns["LaPID"];
+                this.columnLaPermeability = base.Columns["LaPermeability"];
+                this.columnLaRemark = base.Columns["LaRemark"];
+                this.columnLaSc1TypeCode = base.Columns["LaSc1TypeCode"];
+                this.columnLaSc1GradationCode = base.Columns["LaSc1GradationCode"];
+                this.columnLaSc2TypeCode = base.Columns["LaSc2TypeCode"];
+                this.columnLaSc2GradationCode = base.Columns["LaSc2GradationCode"];
+                this.columnLaSc3TypeCode = base.Columns["LaSc3TypeCode"];
+                this.columnLaSc3GradationCode = base.Columns["LaSc3GradationCode"];
+                this.columnLaSc4TypeCode = base.Columns["LaSc4TypeCode"];
+                this.columnLaSc4GradationCode = base.Columns["LaSc4GradationCode"];
+                this.columnLaColourShadeCode = base.Columns["LaColourShadeCode"];
+                this.columnLaColourMainCode = base.Columns["LaColourMainCode"];
+                this.columnLaColourSubCode = base.Columns["LaColourSubCode"];
+                this.columnLaOdourTypeCode = base.Columns["LaOdourTypeCode"];
+                this.columnLaOdourIntensityCode = base.Columns["LaOdourIntensityCode"];
+                this.columnLaConsistencyCode = base.Columns["LaConsistencyCode"];
+                this.columnLaSc1OriginCode = base.Columns["LaSc1OriginCode"];
+                this.columnLaSc2OriginCode = base.Columns["LaSc2OriginCode"];
+                this.columnLaSc3OriginCode = base.Columns["LaSc3OriginCode"];
+                this.columnLaSc4OriginCode = base.Columns["LaSc4OriginCode"];
+                this.columnLaPAKMarkerResultCode = base.Columns["LaPAKMarkerResultCode"];
+                this.columnMpID = base.Columns["MpID"];
+                this.columnLaDrillingSystemDiameter = base.Columns["LaDrillingSystemDiameter"];
+                this.columnLaMoisture = base.Columns["LaMoisture"];
+                this.columnLaDebris = base.Columns["LaDebris"];
+                this.columnLaPeatTypeCode = base.Columns["LaPeatTypeCode"];
+                this.columnLaPeatAmorphousCode = base.Columns["LaPeatAmorphousCode"];
+                this.columnLaLimeCode = base.Columns["LaLimeCode"];
+                this.columnLaNewFormationCode = base.Columns["LaNewFormationCode"];
+                this.columnLaNewFormationGradCode = base.Columns["LaNewFormationGradCode"];
+                this.columnLaSedStructureCode = base.Columns["LaSedStructureCode"];
+                this.columnLaSedBoundaryLayerCode = base.Columns["LaSedBoundaryLayerCode"];
+                this.columnLaSedTrendCode = base.Columns["LaSedTrendCode"];
+                this.columnLaGeoInterpretationCode = base.Columns["LaGeoInterpretationCode"];
+                this.columnLaHorizonCode = base.Columns["LaHorizonCode"];
+                this.columnLaSoilInterpretationCode = base.Columns["LaSoilInterpretationCode"];
+                this.columnLaSpotColorIntensityCode = base.Columns["LaSpotColorIntensityCode"];
+                this.columnLaSpotMainColorCode = base.Columns["LaSpotMainColorCode"];
+                this.columnLaSpotSubColorCode = base.Columns["LaSpotSubColorCode"];
+                this.columnLaSpotGradCode = base.Columns["LaSpotGradCode"];
+                this.columnLaRockTypeCode = base.Columns["LaRockTypeCode"];
+                this.columnLaDateLastChanged = base.Columns["LaDateLastChanged"];
+                this.columnLaGuid = base.Columns["LaGuid"];
+                this.columnLaDeleted = base.Columns["LaDeleted"];
+                this.columnLaSpot2ColorIntensityCode = base.Columns["LaSpot2ColorIntensityCode"];
+                this.columnLaSpot2MainColorCode = base.Columns["LaSpot2MainColorCode"];
+                this.columnLaSpot2SubColorCode = base.Columns["LaSpot2SubColorCode"];
+                this.columnLaSpot2GradCode = base.Columns["LaSpot2GradCode"];
+                this.columnLaNewFormation2Code = base.Columns["LaNewFormation2Code"];
+                this.columnLaNewFormation2GradCode = base.Columns["LaNewFormation2GradCode"];
+                this.columnLaOrgDepositionCode = base.Columns["LaOrgDepositionCode"];
+                this.columnLaSandSortingCode = base.Columns["LaSandSortingCode"];
+                this.columnLaGravelSortingCode = base.Columns["LaGravelSortingCode"];
+                this.columnLaBiogenAdmixtureCode = base.Columns["LaBiogenAdmixtureCode"];
+                this.columnLaBiogenAdmixtureGradCode = base.Columns["LaBiogenAdmixtureGradCode"];
+                this.columnLaArchIndication1Code = base.Columns["LaArchIndication1Code"];
+                this.columnLaArchIndication1GradCode = base.Columns["LaArchIndication1GradCode"];
+                this.columnLaArchIndication2Code = base.Columns["LaArchIndication2Code"];
+                this.columnLaArchIndication2GradCode = base.Columns["LaArchIndication2GradCode"];
+                this.columnLaArchIndication3Code = base.Columns["LaArchIndication3Code"];
+                this.columnLaArchIndication3GradCode = base.Columns["LaArchIndication3GradCode"];
+                this.columnLaArchIndication4Code = base.Columns["LaArchIndication4Code"];
+                this.columnLaArchIndication4GradCode = base.Columns["LaArchIndication4GradCode"];
+                this.columnLaArchIndication5Code = base.Columns["LaArchIndication5Code"];
+                this.columnLaArchIndication5GradCode = base.Columns["LaArchIndication5GradCode"];
+                this.columnLaTrialPitLength = base.Columns["LaTrialPitLength"];
+                this.columnLaTrialPitWidth = base.Columns["LaTrialPitWidth"];
+                this.columnLaTrailPitVolume = base.Columns["LaTrailPitVolume"];
+                this.columnLaSamplingMethodCode = base.Columns["LaSamplingMethodCode"];
+                this.columnLaEc = base.Columns["LaEc"];
+                this.columnLaTypePid = base.Columns["LaTypePid"];
+                this.columnLaTextureTertiaryCode = base.Columns["LaTextureTertiaryCode"];
+                this.columnLaTexturePlasticityCode = base.Columns["LaTexturePlasticityCode"];
+                this.columnLaTextureGrainShapeCode = base.Columns["LaTextureGrainShapeCode"];
+                this.columnLaTextureFormCode = base.Columns["LaTextureFormCode"];
+                this.columnLaTextureSurfaceCode = base.Columns["LaTextureSurfaceCode"];
+                this.columnLaTextureParticleStrengthCode = base.Columns["LaTextureParticleStrengthCode"];
+                this.columnLaRockShapeCode = base.Columns["LaRockShapeCode"];
+                this.columnLaRockWeatheringCode = base.Columns["LaRockWeatheringCode"];
+                this.columnLaUpperBoundaryDeterminationCode = base.Columns["LaUpperBoundaryDeterminationCode"];
+                this.columnLaLowerBoundaryDeterminationCode = base.Columns["LaLowerBoundaryDeterminationCode"];
+                this.columnLaAnthropogenicCode = base.Columns["LaAnthropogenicCode"];
+                this.columnLaBeddingCode = base.Columns["LaBeddingCode"];
+                this.columnLaIsRootedCode = base.Columns["LaIsRootedCode"];
+                this.columnLaSc5TypeCode = base.Columns["LaSc5TypeCode"];
+                this.columnLaSc5GradationCode = base.Columns["LaSc5GradationCode"];
+                this.columnLaSc5OriginCode = base.Columns["LaSc5OriginCode"];
+                this.columnLaSc6TypeCode = base.Columns["LaSc6TypeCode"];
+                this.columnLaSc6GradationCode = base.Columns["LaSc6GradationCode"];
+                this.columnLaSc6OriginCode = base.Columns["LaSc6OriginCode"];
+                this.columnLaSc7TypeCode = base.Columns["LaSc7TypeCode"];
+                this.columnLaSc7GradationCode = base.Columns["LaSc7GradationCode"];
+                this.columnLaSc7OriginCode = base.Columns["LaSc7OriginCode"];
+                this.columnLaTensileStrengthCode = base.Columns["LaTensileStrengthCode"];
+                this.columnLaOvamID = base.Columns["LaOvamID"];
+                this.columnLaSampleQualityClassCode = base.Columns["LaSampleQualityClassCode"];
+                this.columnLaSecondaryBeddingTypeCode = base.Columns["LaSecondaryBeddingTypeCode"];
+                this.columnLaSecondaryBeddingThicknessCode = base.Columns["LaSecondaryBeddingThicknessCode"];
+                this.columnLaSecondaryBeddingGradationCode = base.Columns["LaSecondaryBeddingGradationCode"];
+                this.columnLaDisperseInhomogeneityCode = base.Columns["LaDisperseInhomogeneityCode"];
+                this.columnLaDrillingProgressCode = base.Columns["LaDrillingProgressCode"];
+                this.columnLaKQualificationCode = base.Columns["LaKQualificationCode"];
+                this.columnLaColometricValue = base.Columns["LaColometricValue"];
+                this.columnLaStreamlineGUID = base.Columns["LaStreamlineGUID"];
+                this.columnLaDiscontinuityCauseCode = base.Columns["LaDiscontinuityCauseCode"];
+                this.columnLaFieldworkMoistureMethodCode = base.Columns["LaFieldworkMoistureMethodCode"];
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             private void InitClass() {
@@ -386,6 +817,93 @@ namespace PrilaVo.Types.Datasets {
                 this.columnLaDrillingProgressCode.MaxLength = 10;
                 this.columnLaDiscontinuityCauseCode.MaxLength = 10;
                 this.columnLaFieldworkMoistureMethodCode.MaxLength = 10;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new tblLayersRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(tblLayersRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                dsFieldProject ds = new dsFieldProject();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "tblLayersDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class tblLayersRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal tblLayersRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
             }
         }
     }

@@ -220,6 +220,52 @@ namespace PrilaVo.Types.Datasets {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public tblLotsDataTable() {
+                this.TableName = "tblLots";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal tblLotsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn PrIDColumn {
+                get {
+                    return this.columnPrID;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event tblLotsRowChangeEventHandler tblLotsRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event tblLotsRowChangeEventHandler tblLotsRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event tblLotsRowChangeEventHandler tblLotsRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event tblLotsRowChangeEventHandler tblLotsRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public tblLotsRow AddtblLotsRow(tblProjectsRow parenttblProjectsRowByFK_Lt_Pr, System.DateTime Plan_DatePlanned, System.DateTime Form_DateRealized, string Plan_LotParts, string Plan_Drillmaster, string Plan_Responsible, string Plan_Assistent, string Plan_Remark, string Form_Remark, bool Form_IsFinished, string Form_SignedBy, string Form_Signature, string Plan_PrincipalProjNr, string Plan_PrincipalProjName, string Plan_PrincipalLotNumber, string Plan_PrincipalName, string Plan_PrincipalAddress, string Plan_PrincipalPostalCode, string Plan_PrincipalCity, string Plan_PrincipalContPers, string Plan_PrincipalPhone, string Plan_PrincipalPhoneMobile, string Plan_PrincipalType, string Plan_ProjNr, string Plan_ProjName, string Plan_LocName, string Plan_LocAddress, string Plan_LocPostalCode, string Plan_LocCity, string Plan_LocContPers, string Plan_LocPhone, string Plan_LocPhoneMobile, string Plan_Purpose, string Plan_ExecOrg, string Plan_PlanDrawnUpBy, string Plan_LotNumbers, int Plan_LotPartNumbers, double Plan_LotTon, double Form_LotTon, double Plan_LotCubic, double Form_LotCubic, string Plan_LotSoilTypeCode, string Plan_LotMaterialCode, string Form_LotSizeStipulated, string Plan_LotMaterialAvailable, string Form_LotMaterialAvailable, double Plan_LotExpGrain, double Plan_LotMaxGrain, double Form_LotMaxGrain, string Form_LotMaxGrainStipulated, bool Form_LotSpecialYesNo, string Plan_LotSpecial, string Form_LotSpecial, bool Form_LotSpecialMatYesNo, string Plan_LotSpecialMat, string Form_LotSpecialMat, bool Form_LotAdmixYesNo, string Form_LotAdmixture, string Plan_LotSecureCl, string Plan_SampleProtocolCode, string Form_SampleProtocolCode, string Plan_SampleGripSize, double Form_SampleSampleGripSize, double Form_SampleSampleSize, string Plan_SampleAmountGripsCode, string Form_SampleAmountGripsCode, string Plan_SampleMethod, string Form_SampleMethod, string Plan_SampleClassification, string Form_SampleClassification, string Form_SampleLocMarking, int Form_SampleAmountVertGrips, int Form_SampleDepthVertGrips, int Form_SampleVertGripSamples, string Plan_SamplePicture, string Plan_SampleEquipmentCode, string Plan_SampleTransport, string Form_SampleTransport, string Plan_AnalysisLab, string Plan_AnalysisPackage, string Form_AnalysisPackage, string Plan_LotPartSize, string Plan_LotPartLayout, string Plan_LotShapeDepth, bool Plan_LotAdmixYesNo, string Plan_LotAdmixture, double Plan_SampleEquipmentDiameter, string Plan_SampleCoding, string Plan_SamplePacking, string Plan_SampleDelivery, string Plan_SurveySpecial, string Plan_Signature, System.DateTime Plan_SignedDate, string Form_LotPartLayout, bool Form_LotSecureClPlannedYesNo, string Form_LotSecureCl, string Form_LotSecureClOther, bool Form_LotAsbestosCheckYesNo, string Form_LotAsbestosCheck, string Form_SampleDeliveredAt, string Plan_ResearchSetup, string Form_ResearchSetup, System.Guid Form_LotGuid) {
                 tblLotsRow rowtblLotsRow = ((tblLotsRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -461,6 +507,118 @@ namespace PrilaVo.Types.Datasets {
                 this.columnPlan_ResearchSetup = base.Columns["Plan_ResearchSetup"];
                 this.columnForm_ResearchSetup = base.Columns["Form_ResearchSetup"];
                 this.columnForm_LotGuid = base.Columns["Form_LotGuid"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                dsFieldProject ds = new dsFieldProject();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "tblLotsDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public delegate void tblLotsRowChangeEventHandler(object sender, tblLotsRowChangeEvent e);
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class tblLotsRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal tblLotsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public class tblLotsRowChangeEvent : global::System.EventArgs {
+            
+            private tblLotsRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public tblLotsRowChangeEvent(tblLotsRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public tblLotsRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }

@@ -2,16 +2,174 @@ namespace PrilaVo.Types.Datasets {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dsZalroLio1_0")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class dsZalroLio1_0 : global::System.Data.DataSet {
         [global::System.Serializable]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ITWBMAM0DataTable : global::System.Data.TypedTableBase<ITWBMAM0Row> {
+            
+            private global::System.Data.DataColumn columnIDPROJECT;
+            
+            private global::System.Data.DataColumn columnIDANLMONS;
+            
+            private global::System.Data.DataColumn columnANLMONSNM;
+            
+            private global::System.Data.DataColumn columnTYPEMONS;
+            
+            private global::System.Data.DataColumn columnVOLGORDE;
+            
+            private global::System.Data.DataColumn columnMATRIX;
+            
+            private global::System.Data.DataColumn columnDATUM;
+            
+            private global::System.Data.DataColumn columnVAN;
+            
+            private global::System.Data.DataColumn columnTOT;
+            
+            private global::System.Data.DataColumn columnHUMUS1;
+            
+            private global::System.Data.DataColumn columnLUTUM1;
+            
+            private global::System.Data.DataColumn columnHUMUS2;
+            
+            private global::System.Data.DataColumn columnLUTUM2;
+            
+            private global::System.Data.DataColumn columnNAARLAB;
+            
+            private global::System.Data.DataColumn columnLABCODE;
+            
+            private global::System.Data.DataColumn columnBARCODE;
+            
+            private global::System.Data.DataColumn columnBO;
+            
+            private global::System.Data.DataColumn columnEXTRA1;
+            
+            private global::System.Data.DataColumn columnEXTRA2;
+            
+            private global::System.Data.DataColumn columnEXTRA3;
+            
+            private global::System.Data.DataColumn columnEXTRA4;
+            
+            private global::System.Data.DataColumn columnEXTRA5;
+            
+            private global::System.Data.DataColumn columnSELECTIE;
+            
+            private global::System.Data.DataColumn columnZFAF;
+            
+            private global::System.Data.DataColumn columnTM;
+            
+            private global::System.Data.DataColumn columnSRTMONS;
+            
+            private global::System.Data.DataColumn columnBESTEM;
+            
+            private global::System.Data.DataColumn columnBSBPROT;
+            
+            private global::System.Data.DataColumn columnBSBCONCL;
+            
+            private global::System.Data.DataColumn columnBO2;
+            
+            private global::System.Data.DataColumn columnPROTOCOL;
+            
+            private global::System.Data.DataColumn columnBTRWBRHEID;
+            
+            private global::System.Data.DataColumn columnSTATUS;
+            
+            private global::System.Data.DataColumn columnCERTDATUM;
+            
+            private global::System.Data.DataColumn columnGEENDRINKW;
+            
+            private global::System.Data.DataColumn columnPROTGEBR;
+            
+            private global::System.Data.DataColumn columnBNSG;
+            
+            private global::System.Data.DataColumn columnBRAK;
+            
+            private global::System.Data.DataColumn columnNVGBOPP;
+            
+            private global::System.Data.DataColumn columnNVGBBODEM;
+            
+            private global::System.Data.DataColumn columnTHERMISCH;
+            
+            private global::System.Data.DataColumn columnOVERIG;
+            
+            private global::System.Data.DataColumn columnTYPEBOUWST;
+            
+            private global::System.Data.DataColumn columnMONSTERNMR;
+            
+            private global::System.Data.DataColumn columnSORTORDER;
+            
+            private global::System.Data.DataColumn columnSHOW;
+            
+            private global::System.Data.DataColumn columnAMGUID;
+            
+            private global::System.Data.DataColumn columnOVAMID;
+            
+            private global::System.Data.DataColumn columnExport;
+            
+            private global::System.Data.DataColumn columnAsbestMonsterType;
+            
+            private global::System.Data.DataColumn columnDateLastChanged;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public ITWBMAM0DataTable() {
+                this.TableName = "ITWBMAM0";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal ITWBMAM0DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected ITWBMAM0DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn IDPROJECTColumn {
+                get {
+                    return this.columnIDPROJECT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn IDANLMONSColumn {
+                get {
+                    return this.columnIDANLMONS;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event ITWBMAM0RowChangeEventHandler ITWBMAM0RowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event ITWBMAM0RowChangeEventHandler ITWBMAM0RowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event ITWBMAM0RowChangeEventHandler ITWBMAM0RowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event ITWBMAM0RowChangeEventHandler ITWBMAM0RowDeleted;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public ITWBMAM0Row AddITWBMAM0Row(ITWBMAA0Row parentITWBMAA0RowByFK_ITWBMAM0_ITWBMAA0, int IDANLMONS, string ANLMONSNM, string TYPEMONS, int VOLGORDE, string MATRIX, System.DateTime DATUM, double VAN, double TOT, double HUMUS1, double LUTUM1, double HUMUS2, double LUTUM2, string NAARLAB, string LABCODE, string BARCODE, string BO, string EXTRA1, string EXTRA2, string EXTRA3, string EXTRA4, string EXTRA5, string SELECTIE, double ZFAF, string TM, string SRTMONS, int BESTEM, int BSBPROT, int BSBCONCL, string BO2, string PROTOCOL, string BTRWBRHEID, string STATUS, System.DateTime CERTDATUM, int GEENDRINKW, string PROTGEBR, string BNSG, int BRAK, int NVGBOPP, int NVGBBODEM, int THERMISCH, int OVERIG, string TYPEBOUWST, string MONSTERNMR, int SORTORDER, bool SHOW, System.Guid AMGUID, int OVAMID, bool Export, string AsbestMonsterType, System.DateTime DateLastChanged) {
@@ -600,6 +758,176 @@ namespace PrilaVo.Types.Datasets {
                     base(info, context) {
                 this.InitVars();
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn IDPROJECTColumn {
+                get {
+                    return this.columnIDPROJECT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn IDBOORPUNTColumn {
+                get {
+                    return this.columnIDBOORPUNT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn IDPEILBUISColumn {
+                get {
+                    return this.columnIDPEILBUIS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn IDWATERMColumn {
+                get {
+                    return this.columnIDWATERM;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn IDROUNDEXECColumn {
+                get {
+                    return this.columnIDROUNDEXEC;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event ITWBMWA0RowChangeEventHandler ITWBMWA0RowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event ITWBMWA0RowChangeEventHandler ITWBMWA0RowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event ITWBMWA0RowChangeEventHandler ITWBMWA0RowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event ITWBMWA0RowChangeEventHandler ITWBMWA0RowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                ITWBMWA0DataTable cln = ((ITWBMWA0DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new ITWBMWA0DataTable();
+            }
         }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ITWBMAM0Row : global::System.Data.DataRow {
+            
+            private ITWBMAM0DataTable tableITWBMAM0;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal ITWBMAM0Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableITWBMAM0 = ((ITWBMAM0DataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public class ITWBMAM0RowChangeEvent : global::System.EventArgs {
+            
+            private ITWBMAM0Row eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public ITWBMAM0RowChangeEvent(ITWBMAM0Row row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public ITWBMAM0Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public delegate void ITWBMAM0RowChangeEventHandler(object sender, ITWBMAM0RowChangeEvent e);
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ITWBMWA0Row : global::System.Data.DataRow {
+            
+            private ITWBMWA0DataTable tableITWBMWA0;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal ITWBMWA0Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableITWBMWA0 = ((ITWBMWA0DataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public class ITWBMWA0RowChangeEvent : global::System.EventArgs {
+            
+            private ITWBMWA0Row eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public ITWBMWA0RowChangeEvent(ITWBMWA0Row row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public ITWBMWA0Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public delegate void ITWBMWA0RowChangeEventHandler(object sender, ITWBMWA0RowChangeEvent e);
     }
 }

@@ -4,12 +4,6 @@ namespace PrilaVo.Types.Datasets {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dsZalroLio1_0")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class dsZalroLio1_0 : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -17,313 +11,6 @@ namespace PrilaVo.Types.Datasets {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ITWBMLA0DataTable : global::System.Data.TypedTableBase<ITWBMLA0Row> {
-            
-            private global::System.Data.DataColumn columnIDPROJECT;
-            
-            private global::System.Data.DataColumn columnIDBOORPUNT;
-            
-            private global::System.Data.DataColumn columnTOT;
-            
-            private global::System.Data.DataColumn columnVAN;
-            
-            private global::System.Data.DataColumn columnH;
-            
-            private global::System.Data.DataColumn columnM;
-            
-            private global::System.Data.DataColumn columnT1;
-            
-            private global::System.Data.DataColumn columnT1GRAD;
-            
-            private global::System.Data.DataColumn columnT2;
-            
-            private global::System.Data.DataColumn columnT2GRAD;
-            
-            private global::System.Data.DataColumn columnT3;
-            
-            private global::System.Data.DataColumn columnT3GRAD;
-            
-            private global::System.Data.DataColumn columnT4;
-            
-            private global::System.Data.DataColumn columnT4GRAD;
-            
-            private global::System.Data.DataColumn columnORGSTF;
-            
-            private global::System.Data.DataColumn columnLUTUM;
-            
-            private global::System.Data.DataColumn columnSILT;
-            
-            private global::System.Data.DataColumn columnZAND;
-            
-            private global::System.Data.DataColumn columnGRIND;
-            
-            private global::System.Data.DataColumn columnM50;
-            
-            private global::System.Data.DataColumn columnK;
-            
-            private global::System.Data.DataColumn columnBOORSYS;
-            
-            private global::System.Data.DataColumn columnOPMERKING1;
-            
-            private global::System.Data.DataColumn columnBZB1;
-            
-            private global::System.Data.DataColumn columnBZB1GRAD;
-            
-            private global::System.Data.DataColumn columnBZB2;
-            
-            private global::System.Data.DataColumn columnBZB2GRAD;
-            
-            private global::System.Data.DataColumn columnBZB3;
-            
-            private global::System.Data.DataColumn columnBZB4;
-            
-            private global::System.Data.DataColumn columnBZB3GRAD;
-            
-            private global::System.Data.DataColumn columnBZB4GRAD;
-            
-            private global::System.Data.DataColumn columnOW;
-            
-            private global::System.Data.DataColumn columnGEUR;
-            
-            private global::System.Data.DataColumn columnGEURGRAD;
-            
-            private global::System.Data.DataColumn columnGEURPID;
-            
-            private global::System.Data.DataColumn columnKLEURA1;
-            
-            private global::System.Data.DataColumn columnKLEURA2;
-            
-            private global::System.Data.DataColumn columnKLEURB1;
-            
-            private global::System.Data.DataColumn columnKLEURB2;
-            
-            private global::System.Data.DataColumn columnOPMERKING2;
-            
-            private global::System.Data.DataColumn columnEXTRA1;
-            
-            private global::System.Data.DataColumn columnEXTRA2;
-            
-            private global::System.Data.DataColumn columnEXTRA3;
-            
-            private global::System.Data.DataColumn columnEXTRA4;
-            
-            private global::System.Data.DataColumn columnEXTRA5;
-            
-            private global::System.Data.DataColumn columnSELECTIE;
-            
-            private global::System.Data.DataColumn columnBOORGAT;
-            
-            private global::System.Data.DataColumn columnCONSIST;
-            
-            private global::System.Data.DataColumn columnBZB1HRKMST;
-            
-            private global::System.Data.DataColumn columnBZB2HRKMST;
-            
-            private global::System.Data.DataColumn columnBZB3HRKMST;
-            
-            private global::System.Data.DataColumn columnBZB4HRKMST;
-            
-            private global::System.Data.DataColumn columnPAKMRESULT;
-            
-            private global::System.Data.DataColumn columnS;
-            
-            private global::System.Data.DataColumn columnA;
-            
-            private global::System.Data.DataColumn columnT1M;
-            
-            private global::System.Data.DataColumn columnT1C;
-            
-            private global::System.Data.DataColumn columnT1A;
-            
-            private global::System.Data.DataColumn columnT2M;
-            
-            private global::System.Data.DataColumn columnT2C;
-            
-            private global::System.Data.DataColumn columnT2A;
-            
-            private global::System.Data.DataColumn columnT3M;
-            
-            private global::System.Data.DataColumn columnT3C;
-            
-            private global::System.Data.DataColumn columnT3A;
-            
-            private global::System.Data.DataColumn columnT4M;
-            
-            private global::System.Data.DataColumn columnT4C;
-            
-            private global::System.Data.DataColumn columnT4A;
-            
-            private global::System.Data.DataColumn columnPERCINVOER;
-            
-            private global::System.Data.DataColumn columnTextureID;
-            
-            private global::System.Data.DataColumn columnDLCRESULT;
-            
-            private global::System.Data.DataColumn columnHPLCRESULT;
-            
-            private global::System.Data.DataColumn columnVOCHT;
-            
-            private global::System.Data.DataColumn columnPUIN;
-            
-            private global::System.Data.DataColumn columnVEENSOORT;
-            
-            private global::System.Data.DataColumn columnVEENAMORF;
-            
-            private global::System.Data.DataColumn columnKALK;
-            
-            private global::System.Data.DataColumn columnNIEUWVORM;
-            
-            private global::System.Data.DataColumn columnNIEUWVGRAD;
-            
-            private global::System.Data.DataColumn columnSEDSTRUCT;
-            
-            private global::System.Data.DataColumn columnSEDLGGRENS;
-            
-            private global::System.Data.DataColumn columnSEDTREND;
-            
-            private global::System.Data.DataColumn columnGEOLINT;
-            
-            private global::System.Data.DataColumn columnHORIZONT;
-            
-            private global::System.Data.DataColumn columnBODEMKINT;
-            
-            private global::System.Data.DataColumn columnVLEKKLINT;
-            
-            private global::System.Data.DataColumn columnVLEKKLHFD;
-            
-            private global::System.Data.DataColumn columnVLEKKLBIJ;
-            
-            private global::System.Data.DataColumn columnVLEKGRAD;
-            
-            private global::System.Data.DataColumn columnLAGUID;
-            
-            private global::System.Data.DataColumn columnOVAMID;
-            
-            private global::System.Data.DataColumn columnSTEENSOORT;
-            
-            private global::System.Data.DataColumn columnVLEK2KLINT;
-            
-            private global::System.Data.DataColumn columnVLEK2KLHFD;
-            
-            private global::System.Data.DataColumn columnVLEK2KLBIJ;
-            
-            private global::System.Data.DataColumn columnVLEK2GRAD;
-            
-            private global::System.Data.DataColumn columnNIEUWVORM2;
-            
-            private global::System.Data.DataColumn columnNIEUWV2GRAD;
-            
-            private global::System.Data.DataColumn columnORGAFZETTING;
-            
-            private global::System.Data.DataColumn columnZANDSORT;
-            
-            private global::System.Data.DataColumn columnGRINDSORT;
-            
-            private global::System.Data.DataColumn columnBIOGENBIJMENG;
-            
-            private global::System.Data.DataColumn columnBIOGENBIJMENGGRAD;
-            
-            private global::System.Data.DataColumn columnARCHINDIC1;
-            
-            private global::System.Data.DataColumn columnARCHINDIC1GRAD;
-            
-            private global::System.Data.DataColumn columnARCHINDIC2;
-            
-            private global::System.Data.DataColumn columnARCHINDIC2GRAD;
-            
-            private global::System.Data.DataColumn columnARCHINDIC3;
-            
-            private global::System.Data.DataColumn columnARCHINDIC3GRAD;
-            
-            private global::System.Data.DataColumn columnARCHINDIC4;
-            
-            private global::System.Data.DataColumn columnARCHINDIC4GRAD;
-            
-            private global::System.Data.DataColumn columnARCHINDIC5;
-            
-            private global::System.Data.DataColumn columnARCHINDIC5GRAD;
-            
-            private global::System.Data.DataColumn columnSleufLengte;
-            
-            private global::System.Data.DataColumn columnSleufBreedte;
-            
-            private global::System.Data.DataColumn columnSleufVolume;
-            
-            private global::System.Data.DataColumn columnMonsMeth;
-            
-            private global::System.Data.DataColumn columnEc;
-            
-            private global::System.Data.DataColumn columnTypePid;
-            
-            private global::System.Data.DataColumn columnDateLastChanged;
-            
-            private global::System.Data.DataColumn columnTextureTertiaryCode;
-            
-            private global::System.Data.DataColumn columnTexturePlasticityCode;
-            
-            private global::System.Data.DataColumn columnTextureGrainShapeCode;
-            
-            private global::System.Data.DataColumn columnTextureFormCode;
-            
-            private global::System.Data.DataColumn columnTextureSurfaceCode;
-            
-            private global::System.Data.DataColumn columnTextureParticleStrengthCode;
-            
-            private global::System.Data.DataColumn columnRockShapeCode;
-            
-            private global::System.Data.DataColumn columnRockWeatheringCode;
-            
-            private global::System.Data.DataColumn columnUpperBoundaryDeterminationCode;
-            
-            private global::System.Data.DataColumn columnLowerBoundaryDeterminationCode;
-            
-            private global::System.Data.DataColumn columnAnthropogenicCode;
-            
-            private global::System.Data.DataColumn columnBeddingCode;
-            
-            private global::System.Data.DataColumn columnIsRootedCode;
-            
-            private global::System.Data.DataColumn columnBZB5;
-            
-            private global::System.Data.DataColumn columnBZB5GRAD;
-            
-            private global::System.Data.DataColumn columnBZB5HRKMST;
-            
-            private global::System.Data.DataColumn columnBZB6;
-            
-            private global::System.Data.DataColumn columnBZB6GRAD;
-            
-            private global::System.Data.DataColumn columnBZB6HRKMST;
-            
-            private global::System.Data.DataColumn columnBZB7;
-            
-            private global::System.Data.DataColumn columnBZB7GRAD;
-            
-            private global::System.Data.DataColumn columnBZB7HRKMST;
-            
-            private global::System.Data.DataColumn columnTENSILESTRENGTHCODE;
-            
-            private global::System.Data.DataColumn columnSampleQualityClassCode;
-            
-            private global::System.Data.DataColumn columnDisperseInhomogeneityCode;
-            
-            private global::System.Data.DataColumn columnDrillingProgressCode;
-            
-            private global::System.Data.DataColumn columnSecondaryBeddingTypeCode;
-            
-            private global::System.Data.DataColumn columnSecondaryBeddingThicknessCode;
-            
-            private global::System.Data.DataColumn columnSecondaryBeddingGradationCode;
-            
-            private global::System.Data.DataColumn columnKQualificationCode;
-            
-            private global::System.Data.DataColumn columnColometricValue;
-            
-            private global::System.Data.DataColumn columnStreamlineGUID;
-            
-            private global::System.Data.DataColumn columnDiscontinuityCauseCode;
-            
-            private global::System.Data.DataColumn columnFieldworkMoistureMethodCode;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             internal void InitVars() {
@@ -480,6 +167,110 @@ namespace PrilaVo.Types.Datasets {
                 this.columnStreamlineGUID = base.Columns["StreamlineGUID"];
                 this.columnDiscontinuityCauseCode = base.Columns["DiscontinuityCauseCode"];
                 this.columnFieldworkMoistureMethodCode = base.Columns["FieldworkMoistureMethodCode"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ITWBMLA0Row(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(ITWBMLA0Row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                ITWBMLA0DataTable cln = ((ITWBMLA0DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new ITWBMLA0DataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                dsZalroLio1_0 ds = new dsZalroLio1_0();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "ITWBMLA0DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ITWBMLA0Row : global::System.Data.DataRow {
+            
+            private ITWBMLA0DataTable tableITWBMLA0;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal ITWBMLA0Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableITWBMLA0 = ((ITWBMLA0DataTable)(this.Table));
             }
         }
     }

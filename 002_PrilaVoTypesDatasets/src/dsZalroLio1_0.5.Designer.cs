@@ -6,12 +6,6 @@ namespace PrilaVo.Types.Datasets {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dsZalroLio1_0")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class dsZalroLio1_0 : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -19,6 +13,213 @@ namespace PrilaVo.Types.Datasets {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ITWBMBO0DataTable : global::System.Data.TypedTableBase<ITWBMBO0Row> {
+            
+            private global::System.Data.DataColumn columnIDPROJECT;
+            
+            private global::System.Data.DataColumn columnIDBOORPUNT;
+            
+            private global::System.Data.DataColumn columnBOORNAAM;
+            
+            private global::System.Data.DataColumn columnDATUM;
+            
+            private global::System.Data.DataColumn columnXCOORD;
+            
+            private global::System.Data.DataColumn columnYCOORD;
+            
+            private global::System.Data.DataColumn columnMVHOOGTE;
+            
+            private global::System.Data.DataColumn columnPUTHOOGTE;
+            
+            private global::System.Data.DataColumn columnMVTYPE;
+            
+            private global::System.Data.DataColumn columnGWS;
+            
+            private global::System.Data.DataColumn columnGWSMIN;
+            
+            private global::System.Data.DataColumn columnGWSMAX;
+            
+            private global::System.Data.DataColumn columnREFVLAK;
+            
+            private global::System.Data.DataColumn columnDIEPTE;
+            
+            private global::System.Data.DataColumn columnSUBLOCATIE;
+            
+            private global::System.Data.DataColumn columnPRINTEN;
+            
+            private global::System.Data.DataColumn columnBOORSYS;
+            
+            private global::System.Data.DataColumn columnGESTUITOP;
+            
+            private global::System.Data.DataColumn columnEXTRA1;
+            
+            private global::System.Data.DataColumn columnEXTRA2;
+            
+            private global::System.Data.DataColumn columnEXTRA3;
+            
+            private global::System.Data.DataColumn columnEXTRA4;
+            
+            private global::System.Data.DataColumn columnEXTRA5;
+            
+            private global::System.Data.DataColumn columnIDSUBLOC;
+            
+            private global::System.Data.DataColumn columnSOORT;
+            
+            private global::System.Data.DataColumn columnSELECTIE;
+            
+            private global::System.Data.DataColumn columnDATUITDNST;
+            
+            private global::System.Data.DataColumn columnIDKADASTER;
+            
+            private global::System.Data.DataColumn columnXYPRECISIE;
+            
+            private global::System.Data.DataColumn columnBOORMSTER;
+            
+            private global::System.Data.DataColumn columnIDLOCATIE;
+            
+            private global::System.Data.DataColumn columnOPMERKING;
+            
+            private global::System.Data.DataColumn columnWaterTable1;
+            
+            private global::System.Data.DataColumn columnWaterTable2;
+            
+            private global::System.Data.DataColumn columnWaterTable3;
+            
+            private global::System.Data.DataColumn columnWaterTable4;
+            
+            private global::System.Data.DataColumn columnTrialPitLength;
+            
+            private global::System.Data.DataColumn columnTrialPitWidth;
+            
+            private global::System.Data.DataColumn columnMONSTERNMR;
+            
+            private global::System.Data.DataColumn columnGEVALID;
+            
+            private global::System.Data.DataColumn columnVALIDGEBR;
+            
+            private global::System.Data.DataColumn columnSESSIEID;
+            
+            private global::System.Data.DataColumn columnSORTORDER;
+            
+            private global::System.Data.DataColumn columnSHOW;
+            
+            private global::System.Data.DataColumn columnCoordAddedDateTime;
+            
+            private global::System.Data.DataColumn columnCoordAddedUser;
+            
+            private global::System.Data.DataColumn columnBOGUID;
+            
+            private global::System.Data.DataColumn columnOVAMID;
+            
+            private global::System.Data.DataColumn columnExport;
+            
+            private global::System.Data.DataColumn columnTrialPitOrientation;
+            
+            private global::System.Data.DataColumn columnMVDEVIATION;
+            
+            private global::System.Data.DataColumn columnDateLastChanged;
+            
+            private global::System.Data.DataColumn columnBroID;
+            
+            private global::System.Data.DataColumn columnVerticalPositioningMethodCode;
+            
+            private global::System.Data.DataColumn columnStopCriterionCode;
+            
+            private global::System.Data.DataColumn columnDescriptionQualityCode;
+            
+            private global::System.Data.DataColumn columnContinuouslySampledCode;
+            
+            private global::System.Data.DataColumn columnDescriptionLocationCode;
+            
+            private global::System.Data.DataColumn columnDescribedMaterialCode;
+            
+            private global::System.Data.DataColumn columnCoordinatesTimestamp;
+            
+            private global::System.Data.DataColumn columnUSEDDEVICES;
+            
+            private global::System.Data.DataColumn columnDrillmasterSignatureJPEG;
+            
+            private global::System.Data.DataColumn columnDrillmasterSignatureTimestamp;
+            
+            private global::System.Data.DataColumn columnSoilDisposedCode;
+            
+            private global::System.Data.DataColumn columnGroundLevelCondition;
+            
+            private global::System.Data.DataColumn columnSampleHumidityCode;
+            
+            private global::System.Data.DataColumn columnStreamlineGUID;
+            
+            private global::System.Data.DataColumn columnDiameter;
+            
+            private global::System.Data.DataColumn columnLocationUsageCode;
+            
+            private global::System.Data.DataColumn columnIsIndoorsCode;
+            
+            private global::System.Data.DataColumn columnGrabNumber;
+            
+            private global::System.Data.DataColumn columnGWSFoundCode;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public ITWBMBO0DataTable() {
+                this.TableName = "ITWBMBO0";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal ITWBMBO0DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn IDPROJECTColumn {
+                get {
+                    return this.columnIDPROJECT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn IDBOORPUNTColumn {
+                get {
+                    return this.columnIDBOORPUNT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn IDLOCATIEColumn {
+                get {
+                    return this.columnIDLOCATIE;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event ITWBMBO0RowChangeEventHandler ITWBMBO0RowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event ITWBMBO0RowChangeEventHandler ITWBMBO0RowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event ITWBMBO0RowChangeEventHandler ITWBMBO0RowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event ITWBMBO0RowChangeEventHandler ITWBMBO0RowDeleted;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public ITWBMBO0Row AddITWBMBO0Row(ITWBMAA0Row parentITWBMAA0RowByFK_ITWBMBO0_ITWBMAA0, int IDBOORPUNT, string BOORNAAM, System.DateTime DATUM, double XCOORD, double YCOORD, double MVHOOGTE, double PUTHOOGTE, string MVTYPE, double GWS, double GWSMIN, double GWSMAX, string REFVLAK, double DIEPTE, string SUBLOCATIE, string PRINTEN, string BOORSYS, double GESTUITOP, string EXTRA1, string EXTRA2, string EXTRA3, string EXTRA4, string EXTRA5, int IDSUBLOC, string SOORT, string SELECTIE, System.DateTime DATUITDNST, int IDKADASTER, string XYPRECISIE, string BOORMSTER, ITWBMLC0Row parentITWBMLC0RowByFK_ITWBMBO0_ITWBMLC0, string OPMERKING, double WaterTable1, double WaterTable2, double WaterTable3, double WaterTable4, double TrialPitLength, double TrialPitWidth, string MONSTERNMR, string GEVALID, int VALIDGEBR, int SESSIEID, int SORTORDER, bool SHOW, System.DateTime CoordAddedDateTime, string CoordAddedUser, System.Guid BOGUID, int OVAMID, bool Export, int TrialPitOrientation, double MVDEVIATION, System.DateTime DateLastChanged, string BroID, string VerticalPositioningMethodCode, string StopCriterionCode, string DescriptionQualityCode, string ContinuouslySampledCode, string DescriptionLocationCode, string DescribedMaterialCode, System.DateTime CoordinatesTimestamp, string USEDDEVICES, string DrillmasterSignatureJPEG, System.DateTime DrillmasterSignatureTimestamp, string SoilDisposedCode, string GroundLevelCondition, string SampleHumidityCode, System.Guid StreamlineGUID, int Diameter, string LocationUsageCode, string IsIndoorsCode, int GrabNumber, string GWSFoundCode) {
@@ -457,7 +658,118 @@ namespace PrilaVo.Types.Datasets {
             public void RemoveITWBMBO0Row(ITWBMBO0Row row) {
                 this.Rows.Remove(row);
             }
-
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                dsZalroLio1_0 ds = new dsZalroLio1_0();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "ITWBMBO0DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public delegate void ITWBMBO0RowChangeEventHandler(object sender, ITWBMBO0RowChangeEvent e);
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ITWBMBO0Row : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal ITWBMBO0Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public class ITWBMBO0RowChangeEvent : global::System.EventArgs {
+            
+            private ITWBMBO0Row eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public ITWBMBO0RowChangeEvent(ITWBMBO0Row row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public ITWBMBO0Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
         }
     }
 }

@@ -7,6 +7,172 @@ namespace PrilaVo.Types.Datasets {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ITWBMPO0DataTable : global::System.Data.TypedTableBase<ITWBMPO0Row> {
             
+            private global::System.Data.DataColumn columnIDPROJECT;
+            
+            private global::System.Data.DataColumn columnIDBOORPUNT;
+            
+            private global::System.Data.DataColumn columnIDPOT;
+            
+            private global::System.Data.DataColumn columnPOTNAAM;
+            
+            private global::System.Data.DataColumn columnVAN;
+            
+            private global::System.Data.DataColumn columnTOT;
+            
+            private global::System.Data.DataColumn columnGEROERD;
+            
+            private global::System.Data.DataColumn columnDATUM;
+            
+            private global::System.Data.DataColumn columnTIJD;
+            
+            private global::System.Data.DataColumn columnBARCODE;
+            
+            private global::System.Data.DataColumn columnBARCODE2;
+            
+            private global::System.Data.DataColumn columnLABCODE;
+            
+            private global::System.Data.DataColumn columnHUMUS;
+            
+            private global::System.Data.DataColumn columnLUTUM;
+            
+            private global::System.Data.DataColumn columnMATRIX;
+            
+            private global::System.Data.DataColumn columnOPMERKING;
+            
+            private global::System.Data.DataColumn columnINANL;
+            
+            private global::System.Data.DataColumn columnIDLABOPDR;
+            
+            private global::System.Data.DataColumn columnEXTRA1;
+            
+            private global::System.Data.DataColumn columnEXTRA2;
+            
+            private global::System.Data.DataColumn columnEXTRA3;
+            
+            private global::System.Data.DataColumn columnEXTRA4;
+            
+            private global::System.Data.DataColumn columnEXTRA5;
+            
+            private global::System.Data.DataColumn columnSOORT;
+            
+            private global::System.Data.DataColumn columnSELECTIE;
+            
+            private global::System.Data.DataColumn columnSTEEKAPP;
+            
+            private global::System.Data.DataColumn columnMETHODE;
+            
+            private global::System.Data.DataColumn columnDIAMSTKAPP;
+            
+            private global::System.Data.DataColumn columnDIAMMNSTER;
+            
+            private global::System.Data.DataColumn columnWANDDIKTE;
+            
+            private global::System.Data.DataColumn columnDOEL;
+            
+            private global::System.Data.DataColumn columnVOORBEH;
+            
+            private global::System.Data.DataColumn columnGEZEEFD;
+            
+            private global::System.Data.DataColumn columnZEEFMAASW;
+            
+            private global::System.Data.DataColumn columnPOGUID;
+            
+            private global::System.Data.DataColumn columnVERVUILGRP;
+            
+            private global::System.Data.DataColumn columnVERVUILGRD;
+            
+            private global::System.Data.DataColumn columnMWVERWACHT;
+            
+            private global::System.Data.DataColumn columnGEURPID;
+            
+            private global::System.Data.DataColumn columnARCHMONSTTYPE;
+            
+            private global::System.Data.DataColumn columnARCHVONDST;
+            
+            private global::System.Data.DataColumn columnARCHVONDSTGRAD;
+            
+            private global::System.Data.DataColumn columnGewichtMonster;
+            
+            private global::System.Data.DataColumn columnGewichtPuin;
+            
+            private global::System.Data.DataColumn columnStukjesAsbest;
+            
+            private global::System.Data.DataColumn columnGewichtAsbest;
+            
+            private global::System.Data.DataColumn columnAsbestMonsterType;
+            
+            private global::System.Data.DataColumn columnWeightFractionFine;
+            
+            private global::System.Data.DataColumn columnWeightCoreSampler;
+            
+            private global::System.Data.DataColumn columnFreeSpaceCoreSamplerTop;
+            
+            private global::System.Data.DataColumn columnFreeSpaceCoreSamplerBottom;
+            
+            private global::System.Data.DataColumn columnDateLastChanged;
+            
+            private global::System.Data.DataColumn columnSamplingQualityCode;
+            
+            private global::System.Data.DataColumn columnSampleHumidityCode;
+            
+            private global::System.Data.DataColumn columnPetroFLAGAnalyzerValue;
+            
+            private global::System.Data.DataColumn columnExceptionalPIDValue;
+            
+            private global::System.Data.DataColumn columnTemperatureSample;
+            
+            private global::System.Data.DataColumn columnStreamlineGUID;
+            
+            private global::System.Data.DataColumn columnPackagingStreamlineGUID;
+            
+            private global::System.Data.DataColumn columnLengthCoreSampler;
+            
+            private global::System.Data.DataColumn columnPlateMaterialThickness;
+            
+            private global::System.Data.DataColumn columnPlateMaterialTypeCode;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public ITWBMPO0DataTable() {
+                this.TableName = "ITWBMPO0";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal ITWBMPO0DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn IDPROJECTColumn {
+                get {
+                    return this.columnIDPROJECT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn IDBOORPUNTColumn {
+                get {
+                    return this.columnIDBOORPUNT;
+                }
+            }
+            
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public event ITWBMPO0RowChangeEventHandler ITWBMPO0RowChanging;
             
@@ -508,6 +674,118 @@ namespace PrilaVo.Types.Datasets {
                 // recorded for a later database update. Use row.Delete instead when the removal
                 // must be saved.
                 this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                dsZalroLio1_0 ds = new dsZalroLio1_0();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "ITWBMPO0DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public delegate void ITWBMPO0RowChangeEventHandler(object sender, ITWBMPO0RowChangeEvent e);
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ITWBMPO0Row : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal ITWBMPO0Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public class ITWBMPO0RowChangeEvent : global::System.EventArgs {
+            
+            private ITWBMPO0Row eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public ITWBMPO0RowChangeEvent(ITWBMPO0Row row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public ITWBMPO0Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }

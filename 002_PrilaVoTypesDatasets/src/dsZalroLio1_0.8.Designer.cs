@@ -120,9 +120,354 @@ namespace PrilaVo.Types.Datasets {
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public event tblReferenceLineRowChangeEventHandler tblReferenceLineRowDeleting;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                tblReferenceLineDataTable cln = ((tblReferenceLineDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new tblReferenceLineDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal void InitVars() {
+                this.columnReferenceLineID = base.Columns["ReferenceLineID"];
+                this.columnProjectID = base.Columns["ProjectID"];
+                this.columnDateLastChanged = base.Columns["DateLastChanged"];
+                this.columnIsDeleted = base.Columns["IsDeleted"];
+                this.columnName = base.Columns["Name"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private void InitClass() {
+                this.columnReferenceLineID = new global::System.Data.DataColumn("ReferenceLineID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReferenceLineID);
+                this.columnProjectID = new global::System.Data.DataColumn("ProjectID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectID);
+                this.columnDateLastChanged = new global::System.Data.DataColumn("DateLastChanged", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDateLastChanged);
+                this.columnIsDeleted = new global::System.Data.DataColumn("IsDeleted", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsDeleted);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new tblReferenceLineRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(tblReferenceLineRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                dsZalroLio1_0 ds = new dsZalroLio1_0();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "tblReferenceLineDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public delegate void tblReferenceLineRowChangeEventHandler(object sender, tblReferenceLineRowChangeEvent e);
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class tblReferenceLineRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal tblReferenceLineRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public class tblReferenceLineRowChangeEvent : global::System.EventArgs {
+            
+            private tblReferenceLineRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public tblReferenceLineRowChangeEvent(tblReferenceLineRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public tblReferenceLineRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
         }
 
         public partial class ITWBMPL0DataTable : global::System.Data.TypedTableBase<ITWBMPL0Row> {
+            
+            private global::System.Data.DataColumn columnIDPROJECT;
+            
+            private global::System.Data.DataColumn columnPlanDatum;
+            
+            private global::System.Data.DataColumn columnPartijenOfferte;
+            
+            private global::System.Data.DataColumn columnBoormeester;
+            
+            private global::System.Data.DataColumn columnOpmerking;
+            
+            private global::System.Data.DataColumn columnROGProjectnummer;
+            
+            private global::System.Data.DataColumn columnROGProjectnaam;
+            
+            private global::System.Data.DataColumn columnROGPartijnummer;
+            
+            private global::System.Data.DataColumn columnOGBedrijfsnaam;
+            
+            private global::System.Data.DataColumn columnOGAdres;
+            
+            private global::System.Data.DataColumn columnOGPostcode;
+            
+            private global::System.Data.DataColumn columnOGPlaats;
+            
+            private global::System.Data.DataColumn columnOGContactpersoon;
+            
+            private global::System.Data.DataColumn columnOGTelBedrijf;
+            
+            private global::System.Data.DataColumn columnOGTelMobContactPers;
+            
+            private global::System.Data.DataColumn columnOpdGeverIs;
+            
+            private global::System.Data.DataColumn columnNummer;
+            
+            private global::System.Data.DataColumn columnKLBedrijfsnaam;
+            
+            private global::System.Data.DataColumn columnKLAdres;
+            
+            private global::System.Data.DataColumn columnKLPostcode;
+            
+            private global::System.Data.DataColumn columnKLPlaats;
+            
+            private global::System.Data.DataColumn columnKLContactpersoon;
+            
+            private global::System.Data.DataColumn columnKLTelContactPersoon;
+            
+            private global::System.Data.DataColumn columnKLTelMobContactPers;
+            
+            private global::System.Data.DataColumn columnDoelMonsName;
+            
+            private global::System.Data.DataColumn columnProjectleiderID;
+            
+            private global::System.Data.DataColumn columnTKAantDeelpartijen;
+            
+            private global::System.Data.DataColumn columnPGHoeveelheidTon;
+            
+            private global::System.Data.DataColumn columnPGHoeveelheidM3;
+            
+            private global::System.Data.DataColumn columnPGGrondSoortID;
+            
+            private global::System.Data.DataColumn columnPGMateriaalID;
+            
+            private global::System.Data.DataColumn columnWijzeMatBesch;
+            
+            private global::System.Data.DataColumn columnPartijSoort;
+            
+            private global::System.Data.DataColumn columnDPHoogte;
+            
+            private global::System.Data.DataColumn columnIsDiepte;
+            
+            private global::System.Data.DataColumn columnPGD95;
+            
+            private global::System.Data.DataColumn columnPartijGreepgr;
+            
+            private global::System.Data.DataColumn columnBijzPartij;
+            
+            private global::System.Data.DataColumn columnBijzMat;
+            
+            private global::System.Data.DataColumn columnPGVeiligheidsklasseID;
+            
+            private global::System.Data.DataColumn columnTKProtocolID;
+            
+            private global::System.Data.DataColumn columnPartijMonstergr;
+            
+            private global::System.Data.DataColumn columnTKMonsterGrepenID;
+            
+            private global::System.Data.DataColumn columnWijzeMonstern;
+            
+            private global::System.Data.DataColumn columnFotos;
+            
+            private global::System.Data.DataColumn columnMonsNameMat;
+            
+            private global::System.Data.DataColumn columnMonsTransp;
+            
+            private global::System.Data.DataColumn columnLaboratoriumID;
+            
+            private global::System.Data.DataColumn columnAnalysePakket;
+            
+            private global::System.Data.DataColumn columnMaxDeelpGrootte;
+            
+            private global::System.Data.DataColumn columnMonsIndeling;
+            
+            private global::System.Data.DataColumn columnVormDiepte;
+            
+            private global::System.Data.DataColumn columnPartijBijmengingenJaNee;
+            
+            private global::System.Data.DataColumn columnPartijBijmengingen;
+            
+            private global::System.Data.DataColumn columnMonsVerpakking;
+            
+            private global::System.Data.DataColumn columnMonsAanleveren;
+            
+            private global::System.Data.DataColumn columnMonsKeurBijzonderh;
+            
+            private global::System.Data.DataColumn columnHandtekening;
+            
+            private global::System.Data.DataColumn columnAssistent;
+            
+            private global::System.Data.DataColumn columnOnderzoeksOpzet;
+            
+            private global::System.Data.DataColumn columnDeelpartijIndeling;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public ITWBMPL0DataTable() {
+                this.TableName = "ITWBMPL0";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal ITWBMPL0DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn IDPROJECTColumn {
+                get {
+                    return this.columnIDPROJECT;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event ITWBMPL0RowChangeEventHandler ITWBMPL0RowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event ITWBMPL0RowChangeEventHandler ITWBMPL0RowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event ITWBMPL0RowChangeEventHandler ITWBMPL0RowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event ITWBMPL0RowChangeEventHandler ITWBMPL0RowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                ITWBMPL0DataTable cln = ((ITWBMPL0DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new ITWBMPL0DataTable();
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -491,6 +836,55 @@ namespace PrilaVo.Types.Datasets {
                 }
                 xs.Add(dsSchema);
                 return type;
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public delegate void ITWBMPL0RowChangeEventHandler(object sender, ITWBMPL0RowChangeEvent e);
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ITWBMPL0Row : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal ITWBMPL0Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public class ITWBMPL0RowChangeEvent : global::System.EventArgs {
+            
+            private ITWBMPL0Row eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public ITWBMPL0RowChangeEvent(ITWBMPL0Row row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public ITWBMPL0Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }

@@ -9,6 +9,169 @@ namespace PrilaVo.Types.Datasets {
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class ITWBMAR0DataTable : global::System.Data.TypedTableBase<ITWBMAR0Row> {
+            
+            private global::System.Data.DataColumn columnIDPROJECT;
+            
+            private global::System.Data.DataColumn columnIDMONS;
+            
+            private global::System.Data.DataColumn columnMATRIX;
+            
+            private global::System.Data.DataColumn columnCOMPONENT;
+            
+            private global::System.Data.DataColumn columnHERHALING;
+            
+            private global::System.Data.DataColumn columnMEETW;
+            
+            private global::System.Data.DataColumn columnTYPEMEETW;
+            
+            private global::System.Data.DataColumn columnREF;
+            
+            private global::System.Data.DataColumn columnEENHCODE1;
+            
+            private global::System.Data.DataColumn columnMETHCODE1;
+            
+            private global::System.Data.DataColumn columnEXTRW;
+            
+            private global::System.Data.DataColumn columnTYPEEXTRW;
+            
+            private global::System.Data.DataColumn columnEENHCODE2;
+            
+            private global::System.Data.DataColumn columnMETHCODE2;
+            
+            private global::System.Data.DataColumn columnMEETWSTR;
+            
+            private global::System.Data.DataColumn columnRAPDATUM;
+            
+            private global::System.Data.DataColumn columnEXTRWSTR;
+            
+            private global::System.Data.DataColumn columnRAPDATUM2;
+            
+            private global::System.Data.DataColumn columnOPMERKING;
+            
+            private global::System.Data.DataColumn columnWBB;
+            
+            private global::System.Data.DataColumn columnBOUWSTOF;
+            
+            private global::System.Data.DataColumn columnBKIWAARDE;
+            
+            private global::System.Data.DataColumn columnBKIGROEP;
+            
+            private global::System.Data.DataColumn columnS;
+            
+            private global::System.Data.DataColumn columnT;
+            
+            private global::System.Data.DataColumn columnI;
+            
+            private global::System.Data.DataColumn columnSAMENSTSG;
+            
+            private global::System.Data.DataColumn columnSAMENSTGB;
+            
+            private global::System.Data.DataColumn columnHMAX1;
+            
+            private global::System.Data.DataColumn columnHMAX2;
+            
+            private global::System.Data.DataColumn columnAB;
+            
+            private global::System.Data.DataColumn columnEXTRANORM;
+            
+            private global::System.Data.DataColumn columnBAGATOETS;
+            
+            private global::System.Data.DataColumn columnBAGA;
+            
+            private global::System.Data.DataColumn columnIMEETW;
+            
+            private global::System.Data.DataColumn columnIEXTRW;
+            
+            private global::System.Data.DataColumn columnEXTRA1;
+            
+            private global::System.Data.DataColumn columnEXTRA2;
+            
+            private global::System.Data.DataColumn columnEXTRA3;
+            
+            private global::System.Data.DataColumn columnEXTRA4;
+            
+            private global::System.Data.DataColumn columnEXTRA5;
+            
+            private global::System.Data.DataColumn columnOVAM;
+            
+            private global::System.Data.DataColumn columnAW;
+            
+            private global::System.Data.DataColumn columnBSN80;
+            
+            private global::System.Data.DataColumn columnBSN;
+            
+            private global::System.Data.DataColumn columnYM;
+            
+            private global::System.Data.DataColumn columnYU;
+            
+            private global::System.Data.DataColumn columnEENHEID1;
+            
+            private global::System.Data.DataColumn columnEENHEID2;
+            
+            private global::System.Data.DataColumn columnMEETCOR;
+            
+            private global::System.Data.DataColumn columnMEETCORSTR;
+            
+            private global::System.Data.DataColumn columnFRACTIECOD;
+            
+            private global::System.Data.DataColumn columnHOEDANIGHD;
+            
+            private global::System.Data.DataColumn columnWAARDEBEWM;
+            
+            private global::System.Data.DataColumn columnGEVALID;
+            
+            private global::System.Data.DataColumn columnVALIDGEBR;
+            
+            private global::System.Data.DataColumn columnSESSIEID;
+            
+            private global::System.Data.DataColumn columnREKENW;
+            
+            private global::System.Data.DataColumn columnARGUID;
+            
+            private global::System.Data.DataColumn columnOVAMID;
+            
+            private global::System.Data.DataColumn columnVERSION;
+            
+            private global::System.Data.DataColumn columnREFREKENW;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public ITWBMAR0DataTable() {
+                this.TableName = "ITWBMAR0";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal ITWBMAR0DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event ITWBMAR0RowChangeEventHandler ITWBMAR0RowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event ITWBMAR0RowChangeEventHandler ITWBMAR0RowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event ITWBMAR0RowChangeEventHandler ITWBMAR0RowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public event ITWBMAR0RowChangeEventHandler ITWBMAR0RowDeleted;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public ITWBMAR0Row AddITWBMAR0Row(int IDPROJECT, int IDMONS, string MATRIX, string COMPONENT, double HERHALING, double MEETW, string TYPEMEETW, string REF, string EENHCODE1, string METHCODE1, double EXTRW, string TYPEEXTRW, string EENHCODE2, string METHCODE2, string MEETWSTR, System.DateTime RAPDATUM, string EXTRWSTR, System.DateTime RAPDATUM2, string OPMERKING, string WBB, string BOUWSTOF, double BKIWAARDE, int BKIGROEP, double S, double T, double I, double SAMENSTSG, double SAMENSTGB, string HMAX1, string HMAX2, string AB, double EXTRANORM, string BAGATOETS, double BAGA, int IMEETW, int IEXTRW, string EXTRA1, string EXTRA2, string EXTRA3, string EXTRA4, string EXTRA5, string OVAM, double AW, double BSN80, double BSN, double YM, double YU, int EENHEID1, int EENHEID2, double MEETCOR, string MEETCORSTR, int FRACTIECOD, int HOEDANIGHD, int WAARDEBEWM, string GEVALID, int VALIDGEBR, int SESSIEID, double REKENW, System.Guid ARGUID, int OVAMID, int VERSION, string REFREKENW) {
@@ -465,6 +628,55 @@ namespace PrilaVo.Types.Datasets {
                 }
                 xs.Add(dsSchema);
                 return type;
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public delegate void ITWBMAR0RowChangeEventHandler(object sender, ITWBMAR0RowChangeEvent e);
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ITWBMAR0Row : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal ITWBMAR0Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public class ITWBMAR0RowChangeEvent : global::System.EventArgs {
+            
+            private ITWBMAR0Row eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public ITWBMAR0RowChangeEvent(ITWBMAR0Row row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public ITWBMAR0Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
 

@@ -47,4 +47,24 @@ namespace Microsoft.Office.Tools
 
         void EndInit();
     }
+
+    /// <summary>
+    /// Given by the host through the add-in's service provider; hands out the host's objects
+    /// (for Excel, the Application) by their type and cookie.
+    /// </summary>
+    [ComImport]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [Guid("5b2a3e8c-6f3d-4a38-9d0e-7c1f0b9e2a41")]
+    [TypeIdentifier]
+    public interface IHostItemProvider
+    {
+        object GetHostObject(Type primaryType, string primaryCookie);
+    }
+
+    [ComImport]
+    [Guid("8e1f7c52-3b6a-4d0f-a2c9-15d4e6f7a830")]
+    [TypeIdentifier]
+    public interface CustomTaskPane : IDisposable
+    {
+    }
 }

@@ -78,4 +78,53 @@ namespace Microsoft.Office.Interop.Excel
         [DispId(0)]
         object this[[In][MarshalAs(UnmanagedType.Struct)] object Index] {[return: MarshalAs(UnmanagedType.IDispatch)] [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]get; }
     }
+
+    /// <summary>
+    /// Local COM type for the Excel Application; only the members the add-in uses are declared.
+    /// </summary>
+    [ComImport]
+    [Guid("000208D5-0000-0000-C000-000000000046")]
+    [TypeIdentifier]
+    public interface Application
+    {
+        [DispId(494)]
+        Sheets Worksheets { [DispId(494), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(558)]
+        bool Visible { [DispId(558), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(558), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1210)]
+        bool UserControl { [DispId(1210), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1210), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(343)]
+        bool DisplayAlerts { [DispId(343), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(343), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+    }
+
+    /// <summary>
+    /// Local COM type for an Excel worksheet. Range is a named indexed property in Excel, which C#
+    /// cannot declare, so it is reached through its accessor get_Range.
+    /// </summary>
+    [ComImport]
+    [Guid("000208D8-0000-0000-C000-000000000046")]
+    [TypeIdentifier]
+    public interface Worksheet
+    {
+        [DispId(110)]
+        string Name { [DispId(110), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(110), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(412)]
+        Range UsedRange { [DispId(412), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(238)]
+        Range Cells { [DispId(238), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(117)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Delete();
+
+        [DispId(197)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Range get_Range([In][MarshalAs(UnmanagedType.Struct)] object Cell1, [Optional][In][MarshalAs(UnmanagedType.Struct)] object Cell2);
+    }
 }

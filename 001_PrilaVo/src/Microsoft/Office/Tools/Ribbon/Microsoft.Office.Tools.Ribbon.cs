@@ -115,4 +115,35 @@ namespace Microsoft.Office.Tools.Ribbon
 
         string Label { get; set; }
     }
+
+    [TypeIdentifier("E7BFE8E2-64C8-468F-8C69-6DF607A67FE5", "Microsoft.Office.Tools.Ribbon.RibbonUIEventHandler")]
+    public delegate void RibbonUIEventHandler(object sender, RibbonUIEventArgs e);
+
+    [ComImport]
+    [Guid("2e7c9b14-58d3-4f6a-b1e0-9a3c4d5e6f71")]
+    [TypeIdentifier]
+    public interface RibbonControlEventArgs
+    {
+    }
+
+    [ComImport]
+    [Guid("6c0d2f85-1a4b-4e97-8c3d-b7e2f9a01d52")]
+    [TypeIdentifier]
+    public interface RibbonUIEventArgs
+    {
+    }
+
+    /// <summary>
+    /// A ribbon of the add-in as the runtime sees it: its tabs, and the load it raises once the
+    /// ribbon is shown.
+    /// </summary>
+    [ComImport]
+    [Guid("9f4a1b63-d2e8-4c75-a06b-3e8d7c2b5f94")]
+    [TypeIdentifier]
+    public interface IRibbonExtension : IComponent, IDisposable
+    {
+        IList<RibbonTab> Tabs { get; }
+
+        void OnLoad(RibbonUIEventArgs e);
+    }
 }

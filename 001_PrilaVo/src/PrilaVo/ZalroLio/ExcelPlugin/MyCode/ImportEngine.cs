@@ -355,12 +355,12 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
                     // Row 1 holds the headers, and data is read from row 2 to the last used row.
                     if (worksheet.UsedRange.Rows.Count > 1 || worksheet.UsedRange.Columns.Count > 1)
                     {
-                        Range range = worksheet.Range[worksheet.Cells[1, 1], worksheet.Cells[1, worksheet.UsedRange.Columns.Count]];
+                        Range range = worksheet.get_Range(worksheet.Cells[1, 1], worksheet.Cells[1, worksheet.UsedRange.Columns.Count]);
                         // Value2 of a multi-cell range returns a 1-based object[,] array, which is
                         // why both loops start at 1.
                         object[,] headers = (object[,])range.Value2;
 
-                        Range rangeValues = worksheet.Range[worksheet.Cells[2, 1], worksheet.Cells[worksheet.UsedRange.Rows.Count, worksheet.UsedRange.Columns.Count]];
+                        Range rangeValues = worksheet.get_Range(worksheet.Cells[2, 1], worksheet.Cells[worksheet.UsedRange.Rows.Count, worksheet.UsedRange.Columns.Count]);
                         object[,] values = (object[,])rangeValues.Value2;
 
 
@@ -649,7 +649,7 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
                         object[,] headerArray = new object[1, dataTable.Columns.Count];
                         for (int j = 0; j < dataTable.Columns.Count; j++)
                             headerArray[0, j] = dataTable.Columns[j].ColumnName;
-                        worksheet.Range[worksheet.Cells[1, 1], worksheet.Cells[1, dataTable.Columns.Count]].Value2 = headerArray;
+                        worksheet.get_Range(worksheet.Cells[1, 1], worksheet.Cells[1, dataTable.Columns.Count]).Value2 = headerArray;
                         //adding data
                         object[,] dataArray = new object[dataTable.Rows.Count, dataTable.Columns.Count];
                         for (int j = 0; j < dataTable.Rows.Count; j++)
@@ -699,7 +699,7 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
                             }
                         // Data starts on row 2 below the header row, written as one block so there
                         // is a single interop call per sheet.
-                        worksheet.Range[worksheet.Cells[2, 1], worksheet.Cells[dataTable.Rows.Count + 1, dataTable.Columns.Count]].Value2 = dataArray;
+                        worksheet.get_Range(worksheet.Cells[2, 1], worksheet.Cells[dataTable.Rows.Count + 1, dataTable.Columns.Count]).Value2 = dataArray;
                     }
                 }
 

@@ -250,7 +250,7 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
 						viewParameterValues[i + 1, 0] = rangeAddition;
 						viewParameterValues[i + 1, 1] = "=\"" + EscapeFormulaText(frmCredentials.ViewParameterValues[i]) + "\"";
 					}
-					resultSheet.Range[resultSheet.Cells[1, 1], resultSheet.Cells[frmCredentials.ViewParameters.Length + 1, 2]].Value2 = viewParameterValues;
+					resultSheet.get_Range(resultSheet.Cells[1, 1], resultSheet.Cells[frmCredentials.ViewParameters.Length + 1, 2]).Value2 = viewParameterValues;
 
 					//Create and fill table with headers
 					var tableHeaderRow = frmCredentials.ViewParameters.Length + 2;
@@ -272,7 +272,7 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
 					{
 						headers[0, i] = tableHeaders[i];
 					}
-					resultSheet.Range[resultSheet.Cells[1 + tableHeaderRow, 1], resultSheet.Cells[1 + tableHeaderRow, tableHeaders.Count]].Value2 = headers;
+					resultSheet.get_Range(resultSheet.Cells[1 + tableHeaderRow, 1], resultSheet.Cells[1 + tableHeaderRow, tableHeaders.Count]).Value2 = headers;
 
 					//Create and fill table with contents
 					object[,] resultTable = new object[xmlResult.Count, tableHeaders.Count];
@@ -293,7 +293,7 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
 							}
 						}
 					}
-					resultSheet.Range[resultSheet.Cells[2 + tableHeaderRow, 1], resultSheet.Cells[xmlResult.Count + 1 + tableHeaderRow, tableHeaders.Count]].Value2 = resultTable;
+					resultSheet.get_Range(resultSheet.Cells[2 + tableHeaderRow, 1], resultSheet.Cells[xmlResult.Count + 1 + tableHeaderRow, tableHeaders.Count]).Value2 = resultTable;
 				}
 			}
 			catch (Exception ex)
