@@ -2,16 +2,17 @@
 // factory and ThisAddIn, hands it the Excel application through IHostItemProvider, asks it for
 // its ribbons and raises their Load.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Microsoft.Office.Interop.Excel;
-using Microsoft.Office.Tools;
-using Microsoft.Office.Tools.Ribbon;
+using PrilaVo.ZalroLio.ExcelPlugin;
 
 namespace ExcelHost
 {
-    public class AddInHost : IServiceProvider, IHostItemProvider
+    public class AddInHost : IServiceProvider
     {
+        private const string RibbonExtension = "Microsoft.Office.Tools.Ribbon.IRibbonExtension";
+
         private AddInHost()
         {
             Excel = new HostApplication();
@@ -22,24 +23,29 @@ namespace ExcelHost
 
         public HostFactory Factory { get; private set; }
 
-        public AddInBase AddIn { get; private set; }
+        public Microsoft.Office.Tools.AddInBase AddIn { get; private set; }
 
         public static AddInHost Load()
         {
             AddInHost host = new AddInHost();
-            host.AddIn = new PrilaVo.ZalroLio.ExcelPlugin.ThisAddIn(host.Factory, host);
+            host.AddIn = (Microsoft.Office.Tools.AddInBase)Activator.CreateInstance(typeof(ThisAddIn), LocalTypes.Wrap(host.Factory), host);
             host.AddIn.Initialize();
-            host.AddIn.CreateRibbonExtensibilityObject();
-            foreach (IRibbonExtension ribbon in host.Factory.RibbonFactory.Ribbons)
+            typeof(Microsoft.Office.Tools.AddInBase).GetMethod("CreateRibbonExtensibilityObject").Invoke(host.AddIn, null);
+            foreach (object ribbon in host.Factory.GetRibbonFactory().Ribbons)
             {
-                ribbon.OnLoad(new HostRibbonUIEventArgs());
+                LocalTypes.Call(ribbon, RibbonExtension, "OnLoad", new HostRibbonUIEventArgs());
             }
             return host;
         }
 
-        public IEnumerable<RibbonTab> Tabs
+        public IEnumerable<HostRibbonTab> Tabs
         {
-            get { return Factory.RibbonFactory.Ribbons.SelectMany(r => r.Tabs); }
+            get
+            {
+                return Factory.GetRibbonFactory().Ribbons
+                    .SelectMany(r => ((IEnumerable)LocalTypes.Call(r, RibbonExtension, "get_Tabs")).Cast<object>())
+                    .Select(LocalTypes.Unwrap).OfType<HostRibbonTab>();
+            }
         }
 
         /// <summary>
@@ -47,18 +53,21 @@ namespace ExcelHost
         /// </summary>
         public HostRibbonButton Button(string groupLabel, string buttonLabel)
         {
-            return Tabs.SelectMany(t => t.Groups).Where(g => g.Label == groupLabel)
-                .SelectMany(g => g.Items).OfType<HostRibbonButton>().Single(b => b.Label == buttonLabel);
+            return Tabs.SelectMany(t => t.HostGroups).Where(g => g.Label == groupLabel)
+                .SelectMany(g => g.Buttons).Single(b => b.Label == buttonLabel);
         }
 
         public object GetService(Type serviceType)
         {
-            return serviceType == typeof(IHostItemProvider) ? this : null;
+            return serviceType.FullName == "Microsoft.Office.Tools.IHostItemProvider" ? LocalTypes.Wrap(this) : null;
         }
 
+        /// <summary>
+        /// IHostItemProvider: the Excel application for the add-in's Application.
+        /// </summary>
         public object GetHostObject(Type primaryType, string primaryCookie)
         {
-            return primaryType == typeof(Application) ? Excel : null;
+            return primaryType.FullName == "Microsoft.Office.Interop.Excel.Application" ? Excel : null;
         }
     }
 }

@@ -4,7 +4,6 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Microsoft.Office.Tools.Ribbon;
 
 namespace ExcelHost
 {
@@ -25,13 +24,13 @@ namespace ExcelHost
             sheetTabs.Name = "sheetTabs";
             Controls.Add(sheetTabs);
             Controls.Add(ribbon);
-            foreach (RibbonTab tab in host.Tabs)
+            foreach (HostRibbonTab tab in host.Tabs)
             {
-                foreach (RibbonGroup group in tab.Groups)
+                foreach (HostRibbonGroup group in tab.HostGroups)
                 {
-                    GroupBox box = new GroupBox { Text = group.Label, AutoSize = true, Name = group.Name };
-                    FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true };
-                    foreach (HostRibbonButton item in group.Items.OfType<HostRibbonButton>().Where(b => b.Visible))
+                    GroupBox box = new GroupBox { Text = group.Label, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Name = group.Name };
+                    FlowLayoutPanel buttons = new FlowLayoutPanel { Location = new Point(4, 18), AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
+                    foreach (HostRibbonButton item in group.Buttons.Where(b => b.Visible))
                     {
                         HostRibbonButton ribbonButton = item;
                         Button button = new Button { Text = item.Label, Name = item.Name, AutoSize = true, Enabled = item.Enabled };
@@ -54,7 +53,7 @@ namespace ExcelHost
         public void ShowSheets()
         {
             sheetTabs.TabPages.Clear();
-            foreach (HostWorksheet sheet in ((HostSheets)host.Excel.Worksheets).All)
+            foreach (HostWorksheet sheet in host.Excel.Worksheets.All)
             {
                 TabPage page = new TabPage(sheet.Name) { Name = sheet.Name };
                 page.Controls.Add(CreateGrid(sheet));
@@ -64,7 +63,7 @@ namespace ExcelHost
 
         private static DataGridView CreateGrid(HostWorksheet sheet)
         {
-            HostRange used = (HostRange)sheet.UsedRange;
+            HostRange used = sheet.UsedRange;
             DataGridView grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, RowHeadersWidth = 60 };
             int columns = used.Column2 + 2;
             for (int c = 1; c <= columns; c++)

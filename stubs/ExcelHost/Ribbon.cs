@@ -1,84 +1,70 @@
-// Stand-in for the VSTO runtime's factory and ribbon controls, implementing the add-in's local
-// Microsoft.Office.Tools types: the host keeps the ribbons the add-in hands over and presses
-// their buttons.
+// Stand-in for the VSTO runtime's factory and ribbon controls, seen by the add-in as its local
+// Microsoft.Office.Tools types (see LocalTypes): the host keeps the ribbons the add-in hands over
+// and presses their buttons.
 using System;
+using System.Collections;
 using System.Collections.Generic;
-using System.ComponentModel;
-using Microsoft.Office.Core;
-using Microsoft.Office.Tools;
-using Microsoft.Office.Tools.Ribbon;
+using System.Linq;
 
 namespace ExcelHost
 {
-    public class HostFactory : Factory
+    public class HostFactory
     {
         private readonly HostRibbonFactory ribbonFactory = new HostRibbonFactory();
 
-        public HostRibbonFactory RibbonFactory
-        {
-            get { return ribbonFactory; }
-        }
-
-        public RibbonFactory GetRibbonFactory()
+        public HostRibbonFactory GetRibbonFactory()
         {
             return ribbonFactory;
         }
-
-        public CustomTaskPaneCollection CreateCustomTaskPaneCollection(IServiceProvider serviceProvider, IHostItemProvider hostItemProvider, string primaryCookie, string identifier, object containerComponent)
-        {
-            throw new NotSupportedException("The host has no task panes.");
-        }
-
-        public SmartTagCollection CreateSmartTagCollection(IServiceProvider serviceProvider, IHostItemProvider hostItemProvider, string primaryCookie, string identifier, object containerComponent)
-        {
-            throw new NotSupportedException("The host has no smart tags.");
-        }
     }
 
-    public class HostRibbonFactory : RibbonFactory
+    public class HostRibbonFactory
     {
         public HostRibbonFactory()
         {
-            Ribbons = new IRibbonExtension[0];
+            Ribbons = new object[0];
         }
 
-        public IRibbonExtension[] Ribbons { get; private set; }
+        /// <summary>
+        /// The add-in's ribbons (its IRibbonExtension objects), as handed to CreateRibbonManager.
+        /// </summary>
+        public object[] Ribbons { get; private set; }
 
-        public IRibbonExtensibility CreateRibbonManager(IRibbonExtension[] ribbons)
+        public HostRibbonManager CreateRibbonManager(object ribbons)
         {
-            Ribbons = ribbons;
+            Ribbons = ((IEnumerable)ribbons).Cast<object>().ToArray();
             return new HostRibbonManager();
         }
 
-        public RibbonButton CreateRibbonButton()
+        public HostRibbonButton CreateRibbonButton()
         {
             return new HostRibbonButton();
         }
 
-        public RibbonGroup CreateRibbonGroup()
+        public HostRibbonGroup CreateRibbonGroup()
         {
             return new HostRibbonGroup();
         }
 
-        public RibbonTab CreateRibbonTab()
+        public HostRibbonTab CreateRibbonTab()
         {
             return new HostRibbonTab();
         }
     }
 
-    public class HostRibbonManager : IRibbonExtensibility
+    public class HostRibbonManager
     {
     }
 
-    public class HostRibbonUIEventArgs : RibbonUIEventArgs
+    public class HostRibbonUIEventArgs
     {
     }
 
-    public class HostRibbonControlEventArgs : RibbonControlEventArgs
+    public class HostRibbonControlEventArgs
     {
     }
 
-    public class HostRibbonComponent : Component
+    public class HostRibbonComponent
     {
         public string Name { get; set; }
 
@@ -95,15 +81,15 @@ namespace ExcelHost
         }
     }
 
-    public class HostRibbonButton : HostRibbonComponent, RibbonButton
+    public class HostRibbonButton : HostRibbonComponent
     {
+        private readonly List<Delegate> clickHandlers = new List<Delegate>();
+
         public HostRibbonButton()
         {
             Enabled = true;
             Visible = true;
         }
-
-        public event RibbonControlEventHandler Click;
 
         public string Label { get; set; }
 
@@ -113,48 +99,84 @@ namespace ExcelHost
 
         public bool Visible { get; set; }
 
+        /// <summary>
+        /// Adding to the button's Click event (the add-in's RibbonControlEventHandler).
+        /// </summary>
+        public void add_Click(Delegate handler)
+        {
+            clickHandlers.Add(handler);
+        }
+
+        public void remove_Click(Delegate handler)
+        {
+            clickHandlers.Remove(handler);
+        }
+
+        /// <summary>
+        /// A press: raises Click with the button and a RibbonControlEventArgs.
+        /// </summary>
         public void PerformClick()
         {
-            if (Click != null)
+            foreach (Delegate handler in clickHandlers.ToList())
             {
-                Click(this, new HostRibbonControlEventArgs());
+                try
+                {
+                    handler.DynamicInvoke(LocalTypes.Wrap(this), LocalTypes.Wrap(new HostRibbonControlEventArgs()));
+                }
+                catch (System.Reflection.TargetInvocationException ex)
+                {
+                    System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
+                }
             }
         }
     }
 
-    public class HostRibbonGroup : HostRibbonComponent, RibbonGroup
+    public class HostRibbonGroup : HostRibbonComponent
     {
-        private readonly List<RibbonControl> items = new List<RibbonControl>();
+        private readonly IList items = LocalTypes.NewList("Microsoft.Office.Tools.Ribbon.RibbonControl");
 
-        public IList<RibbonControl> Items
+        public IList Items
         {
             get { return items; }
+        }
+
+        public IEnumerable<HostRibbonButton> Buttons
+        {
+            get { return items.Cast<object>().Select(LocalTypes.Unwrap).OfType<HostRibbonButton>(); }
         }
 
         public string Label { get; set; }
     }
 
-    public class HostRibbonTab : HostRibbonComponent, RibbonTab
+    public class HostRibbonTab : HostRibbonComponent
     {
-        private readonly List<RibbonGroup> groups = new List<RibbonGroup>();
+        private readonly IList groups = LocalTypes.NewList("Microsoft.Office.Tools.Ribbon.RibbonGroup");
 
         public HostRibbonTab()
         {
             ControlId = new HostRibbonControlId();
         }
 
-        public IList<RibbonGroup> Groups
+        public IList Groups
         {
             get { return groups; }
         }
 
-        public RibbonControlId ControlId { get; set; }
+        public IEnumerable<HostRibbonGroup> HostGroups
+        {
+            get { return groups.Cast<object>().Select(LocalTypes.Unwrap).OfType<HostRibbonGroup>(); }
+        }
+
+        public HostRibbonControlId ControlId { get; set; }
 
         public string Label { get; set; }
     }
 
-    public class HostRibbonControlId : RibbonControlId
+    public class HostRibbonControlId
     {
-        public RibbonControlIdType ControlIdType { get; set; }
+        /// <summary>
+        /// A RibbonControlIdType of the add-in.
+        /// </summary>
+        public object ControlIdType { get; set; }
     }
 }

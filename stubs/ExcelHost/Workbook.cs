@@ -1,5 +1,5 @@
-// Stand-in for Excel: an in-memory workbook implementing the add-in's local Excel interop types
-// (Application, Sheets, Worksheet, Range). Cells take values as Excel does for what the add-in
+// Stand-in for Excel: an in-memory workbook that the add-in sees as its local Excel interop types
+// (Application, Sheets, Worksheet, Range; see LocalTypes). Cells take values as Excel does for what the add-in
 // writes and reads; see HostWorksheet.ToCellValue.
 using System;
 using System.Collections;
@@ -7,11 +7,10 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
-using Microsoft.Office.Interop.Excel;
 
 namespace ExcelHost
 {
-    public class HostApplication : Application
+    public class HostApplication
     {
         private readonly HostSheets worksheets;
 
@@ -24,7 +23,7 @@ namespace ExcelHost
             DisplayAlerts = true;
         }
 
-        public Sheets Worksheets
+        public HostSheets Worksheets
         {
             get { return worksheets; }
         }
@@ -36,7 +35,7 @@ namespace ExcelHost
         public bool DisplayAlerts { get; set; }
     }
 
-    public class HostSheets : Sheets
+    public class HostSheets
     {
         private readonly List<HostWorksheet> sheets = new List<HostWorksheet>();
         private int created;
@@ -87,7 +86,7 @@ namespace ExcelHost
 
         public IEnumerator GetEnumerator()
         {
-            return sheets.ToList().GetEnumerator();
+            return sheets.Select(LocalTypes.Wrap).ToList().GetEnumerator();
         }
 
         public object this[object Index]
@@ -123,7 +122,7 @@ namespace ExcelHost
         }
     }
 
-    public class HostWorksheet : Worksheet
+    public class HostWorksheet
     {
         private static readonly DateTime SerialZero = new DateTime(1899, 12, 30);
 
@@ -155,7 +154,7 @@ namespace ExcelHost
             }
         }
 
-        public Range UsedRange
+        public HostRange UsedRange
         {
             get
             {
@@ -167,7 +166,7 @@ namespace ExcelHost
             }
         }
 
-        public Range Cells
+        public HostRange Cells
         {
             get { return new HostRange(this, 1, 1, 1048576, 16384); }
         }
@@ -177,7 +176,7 @@ namespace ExcelHost
             owner.Remove(this);
         }
 
-        public Range get_Range(object Cell1, object Cell2)
+        public HostRange get_Range(object Cell1, object Cell2)
         {
             HostRange first = (HostRange)Cell1;
             HostRange last = Cell2 == null || Cell2 == Missing.Value ? first : (HostRange)Cell2;
@@ -276,7 +275,7 @@ namespace ExcelHost
     /// A block of cells from (Row1, Column1) to (Row2, Column2); Rows and Columns give the same block
     /// counted by rows or by columns.
     /// </summary>
-    public class HostRange : Range
+    public class HostRange
     {
         private enum Kind { Cells, Rows, Columns }
 
@@ -330,12 +329,12 @@ namespace ExcelHost
             }
         }
 
-        public Range Rows
+        public HostRange Rows
         {
             get { return new HostRange(sheet, Row1, Column1, Row2, Column2, Kind.Rows); }
         }
 
-        public Range Columns
+        public HostRange Columns
         {
             get { return new HostRange(sheet, Row1, Column1, Row2, Column2, Kind.Columns); }
         }
@@ -390,7 +389,7 @@ namespace ExcelHost
             {
                 for (int c = Column1; c <= Column2; c++)
                 {
-                    yield return new HostRange(sheet, r, c, r, c);
+                    yield return LocalTypes.Wrap(new HostRange(sheet, r, c, r, c));
                 }
             }
         }
