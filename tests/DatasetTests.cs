@@ -57,5 +57,41 @@ namespace PrilaVo.Tests
             Assert.Contains("constraints", error.Message);
             Assert.NotEmpty(dataset.ITWBMBO0.GetErrors());
         }
+
+        internal const string FieldDocument = "<dsFieldProject>"
+            + "<tblProjects><PrID>1</PrID></tblProjects>"
+            + "<tblMeasurementPoints><MpID>10</MpID><PrID>1</PrID></tblMeasurementPoints>"
+            + "<tblLayers><LaID>100</LaID><MpID>10</MpID></tblLayers>"
+            + "</dsFieldProject>";
+
+        [Fact]
+        public void FieldProjectIsReadAndWrittenBack()
+        {
+            dsFieldProject dataset = new dsFieldProject();
+            dataset.ReadXml(new StringReader(FieldDocument));
+
+            Assert.Equal(10, dataset.tblLayers.Rows[0]["MpID"]);
+
+            dsFieldProject again = new dsFieldProject();
+            again.ReadXml(new StringReader(dataset.GetXml()));
+            Assert.Equal(1, again.tblProjects.Rows.Count);
+            Assert.Equal(1, again.tblMeasurementPoints.Rows[0]["PrID"]);
+            Assert.Equal(100, again.tblLayers.Rows[0]["LaID"]);
+        }
+
+        [Fact]
+        public void FieldRowWithoutItsParentIsRefusedWhenConstraintsAreEnforced()
+        {
+            dsFieldProject dataset = new dsFieldProject();
+            dataset.ReadXml(new StringReader(FieldDocument));
+            dataset.EnforceConstraints = false;
+            DataRow orphan = dataset.tblLayers.NewRow();
+            orphan["LaID"] = 101;
+            orphan["MpID"] = 99;
+            dataset.tblLayers.Rows.Add(orphan);
+
+            Assert.Throws<ConstraintException>(() => dataset.EnforceConstraints = true);
+            Assert.Contains(orphan, dataset.tblLayers.GetErrors());
+        }
     }
 }

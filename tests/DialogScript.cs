@@ -57,7 +57,8 @@ namespace PrilaVo.Tests
             }
             if (answers.Count == 0)
             {
-                Unexpected.Add(dialog.GetType().Name + ": " + dialog.Text);
+                Control[] error = dialog.Controls.Find("lblError", true);
+                Unexpected.Add(dialog.GetType().Name + ": " + (error.Length == 1 ? error[0].Text : dialog.Text));
                 dialog.DialogResult = DialogResult.Cancel;
                 return;
             }

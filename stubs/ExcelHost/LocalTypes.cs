@@ -108,7 +108,8 @@ namespace ExcelHost
             IMethodCallMessage call = (IMethodCallMessage)msg;
             // An Excel default member is named _Default; a C# indexer of the host is Item.
             string name = call.MethodName.Replace("__Default", "_Item");
-            object[] args = call.Args.Select(Unwrap).ToArray();
+            // Reflection would read Missing as "take the default", which the host's methods lack.
+            object[] args = call.Args.Select(a => a == Missing.Value ? null : Unwrap(a)).ToArray();
             MethodInfo method = target.GetType().GetMethods().FirstOrDefault(m => m.Name == name && m.GetParameters().Length == args.Length);
             if (method == null)
             {
