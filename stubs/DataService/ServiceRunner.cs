@@ -8,11 +8,11 @@ namespace DataService
 {
     public sealed class ServiceRunner : IDisposable
     {
-        private readonly ServiceHost host;
+        private readonly ServiceHost[] hosts;
 
-        private ServiceRunner(ServiceHost host, int port)
+        private ServiceRunner(int port, params ServiceHost[] hosts)
         {
-            this.host = host;
+            this.hosts = hosts;
             ImportExportUrl = "http://localhost:" + port + "/DataWS/ImportExportService.asmx";
             ViewUrl = "http://localhost:" + port + "/DataWS/ITWViewServiceASMX_V1_0.asmx";
         }
@@ -23,22 +23,29 @@ namespace DataService
 
         public static ServiceRunner Start(int port, ProjectStore store)
         {
-            ServiceHost host = new ServiceHost(new ZalroLioService(store));
+            ZalroLioService service = new ZalroLioService(store);
             BasicHttpBinding binding = new BasicHttpBinding(BasicHttpSecurityMode.None);
             binding.MaxReceivedMessageSize = int.MaxValue;
             binding.MaxBufferSize = int.MaxValue;
             binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
             binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
-            ServiceRunner runner = new ServiceRunner(host, port);
-            host.AddServiceEndpoint(typeof(ITWImportExportServiceASMX_V1_0Soap), binding, runner.ImportExportUrl);
-            host.AddServiceEndpoint(typeof(ITWViewServiceASMX_V1_0Soap), binding, runner.ViewUrl);
-            host.Open();
+            // One host a contract: Mono answers the second endpoint of one host with Bad Request.
+            ServiceRunner runner = new ServiceRunner(port, new ServiceHost(service), new ServiceHost(service));
+            runner.hosts[0].AddServiceEndpoint(typeof(ITWImportExportServiceASMX_V1_0Soap), binding, runner.ImportExportUrl);
+            runner.hosts[1].AddServiceEndpoint(typeof(ITWViewServiceASMX_V1_0Soap), binding, runner.ViewUrl);
+            foreach (ServiceHost host in runner.hosts)
+            {
+                host.Open();
+            }
             return runner;
         }
 
         public void Dispose()
         {
-            host.Close();
+            foreach (ServiceHost host in hosts)
+            {
+                host.Close();
+            }
         }
     }
 }
