@@ -50,6 +50,14 @@ namespace PrilaVo.Tests
                 return;
             }
             last = dialog;
+            FormClosedEventHandler closed = null;
+            closed = delegate
+            {
+                // The same dialog may be shown again, as the credentials dialog is after an error.
+                last = null;
+                dialog.FormClosed -= closed;
+            };
+            dialog.FormClosed += closed;
             if (dialog.GetType().Name == "MessageBoxForm")
             {
                 FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);

@@ -31,6 +31,28 @@ namespace PrilaVo.Tests
 
         public AddInHost Host { get; }
 
+        /// <summary>
+        /// Get Project of the group for this project code, answering the dialog and the notice.
+        /// </summary>
+        public void GetProject(DialogScript script, string group, string code)
+        {
+            script.Then(Credentials(Service.ImportExportUrl, code)).ThenOk();
+            Press(group, "Get Project");
+        }
+
+        /// <summary>
+        /// Upload project of the group when the sheets are refused before anything is sent: returns
+        /// the error the dialog then shows.
+        /// </summary>
+        public string RefusedUpload(DialogScript script, string group)
+        {
+            string error = null;
+            script.Then(Credentials(Service.ImportExportUrl))
+                .Then(Cancel(form => error = DialogScript.Find<Label>(form, "lblError").Text));
+            Press(group, "Upload project");
+            return error;
+        }
+
         public void Press(string group, string button)
         {
             Host.Button(group, button).PerformClick();

@@ -7,19 +7,13 @@ namespace PrilaVo.Tests
     {
         private const string Delphi = "ZalroLio (delphi)";
 
-        private static void GetProject(Session session, DialogScript script, string code)
-        {
-            script.Then(Session.Credentials(session.Service.ImportExportUrl, code)).ThenOk();
-            session.Press(Delphi, "Get Project");
-        }
-
         [Fact]
         public void GetProjectFillsASheetPerTableOfTheProject()
         {
             using (Session session = new Session())
             using (DialogScript script = new DialogScript())
             {
-                GetProject(session, script, "TI-1001");
+                session.GetProject(script, Delphi, "TI-1001");
 
                 Assert.Equal(new string[0], script.Unexpected);
                 Assert.Equal("TI-1001", session.Cell("ITWBMAA0", "PROJCODE1", 1));
@@ -35,12 +29,12 @@ namespace PrilaVo.Tests
             using (Session session = new Session())
             using (DialogScript script = new DialogScript())
             {
-                GetProject(session, script, "TI-1001");
+                session.GetProject(script, Delphi, "TI-1001");
                 session.SetCell("ITWBMBO0", "BOORNAAM", 2, "B02 moved");
 
                 script.Then(Session.Credentials(session.Service.ImportExportUrl)).ThenOk();
                 session.Press(Delphi, "Upload project");
-                GetProject(session, script, "TI-1001");
+                session.GetProject(script, Delphi, "TI-1001");
 
                 Assert.Equal(new string[0], script.Unexpected);
                 Assert.Equal("B02 moved", session.Cell("ITWBMBO0", "BOORNAAM", 2));

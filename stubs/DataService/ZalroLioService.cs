@@ -19,7 +19,7 @@ using WSFile = PrilaVo.ZalroLio.ExcelPlugin.ZalroLio_DataWS.File;
 
 namespace DataService
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple, UseSynchronizationContext = false)]
     public class ZalroLioService : ITWImportExportServiceASMX_V1_0Soap, ITWViewServiceASMX_V1_0Soap
     {
         public const string ProjectsView = "Projects";

@@ -8,6 +8,114 @@ namespace PrilaVo.Types.Datasets.dsZalroLio1_0TableAdapters {
     
     public partial class TableAdapterManager : global::System.ComponentModel.Component {
         
+        private ITWBMLC0TableAdapter _iTWBMLC0TableAdapter;
+        
+        private ITWBMAA0TableAdapter _iTWBMAA0TableAdapter;
+        
+        private ITWBMPR0TableAdapter _iTWBMPR0TableAdapter;
+        
+        private tblRoundCompositionTableAdapter _tblRoundCompositionTableAdapter;
+        
+        private ITWBMBO0TableAdapter _iTWBMBO0TableAdapter;
+        
+        private tblRoundExecutionTableAdapter _tblRoundExecutionTableAdapter;
+        
+        private ITWBMPE0TableAdapter _iTWBMPE0TableAdapter;
+        
+        private ITWBMWA0TableAdapter _iTWBMWA0TableAdapter;
+        
+        private ITWBMDP0TableAdapter _iTWBMDP0TableAdapter;
+        
+        private TESTRESULTSTableAdapter _tESTRESULTSTableAdapter;
+        
+        private tblPollutionOutlinesTableAdapter _tblPollutionOutlinesTableAdapter;
+        
+        private tblSanitationTableAdapter _tblSanitationTableAdapter;
+        
+        private ITWBMLO0TableAdapter _iTWBMLO0TableAdapter;
+        
+        private ITWBMAM0TableAdapter _iTWBMAM0TableAdapter;
+        
+        private ITWBMIB0TableAdapter _iTWBMIB0TableAdapter;
+        
+        private WaterAddedTableAdapter _waterAddedTableAdapter;
+        
+        private InSituVaneTableAdapter _inSituVaneTableAdapter;
+        
+        private PenetrationTableAdapter _penetrationTableAdapter;
+        
+        private ITWBMEM0TableAdapter _iTWBMEM0TableAdapter;
+        
+        private ITWBMPA0TableAdapter _iTWBMPA0TableAdapter;
+        
+        private ITWBMAF0TableAdapter _iTWBMAF0TableAdapter;
+        
+        private ITWBMFL0TableAdapter _iTWBMFL0TableAdapter;
+        
+        private ITWBMHL0TableAdapter _iTWBMHL0TableAdapter;
+        
+        private ITWBMPO0TableAdapter _iTWBMPO0TableAdapter;
+        
+        private ITWBMPL0TableAdapter _iTWBMPL0TableAdapter;
+        
+        private ITWBMDM0TableAdapter _iTWBMDM0TableAdapter;
+        
+        private tblReferenceLineTableAdapter _tblReferenceLineTableAdapter;
+        
+        private ITWBMAN0TableAdapter _iTWBMAN0TableAdapter;
+        
+        private tblRoundMeasurementPointLinksTableAdapter _tblRoundMeasurementPointLinksTableAdapter;
+        
+        private ITWBMAR0TableAdapter _iTWBMAR0TableAdapter;
+        
+        private ChisellingTableAdapter _chisellingTableAdapter;
+        
+        private TESTRESULTSTANDARDSTableAdapter _tESTRESULTSTANDARDSTableAdapter;
+        
+        private ITWBMKU0TableAdapter _iTWBMKU0TableAdapter;
+        
+        private TESTPROPERTIESTableAdapter _tESTPROPERTIESTableAdapter;
+        
+        private ITWBMSH0TableAdapter _iTWBMSH0TableAdapter;
+        
+        private ITWBMSL0TableAdapter _iTWBMSL0TableAdapter;
+        
+        private ITWBMWA1TableAdapter _iTWBMWA1TableAdapter;
+        
+        private ITWBMLM0TableAdapter _iTWBMLM0TableAdapter;
+        
+        private tblAdviceTableAdapter _tblAdviceTableAdapter;
+        
+        private tblConcernedCompaniesTableAdapter _tblConcernedCompaniesTableAdapter;
+        
+        private tblOVAMTableAdapter _tblOVAMTableAdapter;
+        
+        private tblPollutionComponentTableAdapter _tblPollutionComponentTableAdapter;
+        
+        private ITWBMOVAMVLAREMACTIVITEITENTableAdapter _iTWBMOVAMVLAREMACTIVITEITENTableAdapter;
+        
+        private ITWBMLA0TableAdapter _iTWBMLA0TableAdapter;
+        
+        private tblSanAirPurTableAdapter _tblSanAirPurTableAdapter;
+        
+        private tblSanConceptTableAdapter _tblSanConceptTableAdapter;
+        
+        private tblSanDischargeStandardsTableAdapter _tblSanDischargeStandardsTableAdapter;
+        
+        private ITWBMOVAMKADASTERKLANTENTableAdapter _iTWBMOVAMKADASTERKLANTENTableAdapter;
+        
+        private tblSanObjectivesTableAdapter _tblSanObjectivesTableAdapter;
+        
+        private tblSanProcessingTableAdapter _tblSanProcessingTableAdapter;
+        
+        private tblSanWaterPurTableAdapter _tblSanWaterPurTableAdapter;
+        
+        private tblSummaryConclusionTableAdapter _tblSummaryConclusionTableAdapter;
+        
+        private tblPollutionTreatmentTableAdapter _tblPollutionTreatmentTableAdapter;
+        
+        private tblLocationVisitsTableAdapter _tblLocationVisitsTableAdapter;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private int UpdateInsertedRows(dsZalroLio1_0 dataSet, global::System.Collections.Generic.List<global::System.Data.DataRow> allAddedRows) {
