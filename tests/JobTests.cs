@@ -103,6 +103,9 @@ namespace PrilaVo.Tests
             using (Session session = new Session())
             using (DialogScript script = new DialogScript())
             {
+                // A project's sheets are there first: the view's temporary sheet must not take the
+                // name that Get Project's took.
+                session.GetProject(script, "ZalroLio (delphi)", "TI-1001");
                 string[] offered = null;
                 script.Then(form =>
                 {

@@ -46,6 +46,11 @@ namespace ExcelHost
 
         public void Press(HostRibbonButton button)
         {
+            // As in Excel, a cell being typed in is entered before the ribbon acts.
+            foreach (DataGridView grid in sheetTabs.TabPages.Cast<TabPage>().SelectMany(p => p.Controls.OfType<DataGridView>()))
+            {
+                grid.EndEdit();
+            }
             button.PerformClick();
             ShowSheets();
         }

@@ -156,7 +156,7 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
                 label.Name = "lblParam_" + parameters[i];
                 label.Text = parameters[i] + ":";
                 label.Location = new System.Drawing.Point(0, 3 + i * 26);
-                label.Size = new System.Drawing.Size(85, 13);
+                label.AutoSize = true;
 
                 TextBox field = new TextBox();
                 field.Name = "txtParam_" + parameters[i];

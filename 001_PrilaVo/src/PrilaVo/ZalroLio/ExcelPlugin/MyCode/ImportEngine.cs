@@ -14,7 +14,7 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
     public class ImportEngine
     {
         private const int ImportExport_ExcelPlugin_ApplicationCode = 31;
-        private static int counterOfTimesConnected = 0;
+        internal static int counterOfTimesConnected = 0;
 
         /// <summary>
         /// Only the TI and field import types are accepted, and anything else throws. The service

@@ -15,7 +15,6 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
 	public class ViewsEngine
 	{
 		private const int APPLICATION_CODE = 31;
-		private static int counterOfTimesConnected;
 
 		private Application ExcelApplication;
 		private frmWait frmWaitDialog = new frmWait();
@@ -215,8 +214,8 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
 				Worksheet emptySheet = sheet;
 				// The counter keeps the temporary name unique across runs, e.g. "Empty default0"
 				// and then "Empty default1".
-				emptySheet.Name = "Empty default" + counterOfTimesConnected.ToString();
-				counterOfTimesConnected++;
+				emptySheet.Name = "Empty default" + ImportEngine.counterOfTimesConnected.ToString();
+				ImportEngine.counterOfTimesConnected++;
 
 				// Deletes from the highest index down to 2, so indexes do not shift during the
 				// loop and only the temporary sheet at position 1 is left.
