@@ -19,6 +19,8 @@ using WSFile = PrilaVo.ZalroLio.ExcelPlugin.ZalroLio_DataWS.File;
 
 namespace DataService
 {
+    // Calls are served on the service's own threads, never on the thread that opened it (a UI thread may
+    // be the caller, waiting).
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple, UseSynchronizationContext = false)]
     public class ZalroLioService : ITWImportExportServiceASMX_V1_0Soap, ITWViewServiceASMX_V1_0Soap
     {

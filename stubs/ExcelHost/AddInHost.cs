@@ -5,6 +5,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
 using PrilaVo.ZalroLio.ExcelPlugin;
 
 namespace ExcelHost
@@ -27,6 +29,10 @@ namespace ExcelHost
 
         public static AddInHost Load()
         {
+            // The host's UI thread keeps no synchronization context: Mono's WCF client, called on
+            // that thread as the add-in does, can otherwise wait on it for good.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            SynchronizationContext.SetSynchronizationContext(null);
             AddInHost host = new AddInHost();
             host.AddIn = (Microsoft.Office.Tools.AddInBase)Activator.CreateInstance(typeof(ThisAddIn), LocalTypes.Wrap(host.Factory), host);
             host.AddIn.Initialize();
