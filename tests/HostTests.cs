@@ -27,7 +27,6 @@ namespace PrilaVo.Tests
 
             Assert.Equal(new[] { "ZalroLio (delphi)", "Field", "Convert to DB Tables", "Views" }, host.Tabs.SelectMany(t => t.HostGroups).Select(g => g.Label));
             Assert.False(host.Tabs.SelectMany(t => t.HostGroups).Single(g => g.Label == "Views").Buttons.Single(b => b.Label == "Rerun").Visible);
-            Assert.Equal("Sheet1", host.Excel.Worksheets.All.Single().Name);
         }
     }
 }

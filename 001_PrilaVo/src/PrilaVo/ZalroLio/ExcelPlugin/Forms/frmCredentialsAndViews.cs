@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Text;
+using System.Web.Script.Serialization;
 using System.Windows.Forms;
 
 namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
@@ -91,17 +91,12 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
                 {
                     return string.Empty;
                 }
-                StringBuilder json = new StringBuilder("{");
+                Dictionary<string, string> pairs = new Dictionary<string, string>();
                 for (int i = 0; i < names.Length; i++)
                 {
-                    if (i > 0)
-                    {
-                        json.Append(",");
-                    }
-                    json.Append(JsonString(names[i])).Append(":").Append(JsonString(values[i]));
+                    pairs[names[i]] = values[i];
                 }
-                json.Append("}");
-                return json.ToString();
+                return new JavaScriptSerializer().Serialize(pairs);
             }
         }
 
@@ -167,33 +162,6 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
                 this.pnlParameters.Controls.Add(field);
                 this.parameterFields.Add(field);
             }
-        }
-
-        private static string JsonString(string value)
-        {
-            StringBuilder text = new StringBuilder("\"");
-            foreach (char c in value ?? string.Empty)
-            {
-                switch (c)
-                {
-                    case '"': text.Append("\\\""); break;
-                    case '\\': text.Append("\\\\"); break;
-                    case '\n': text.Append("\\n"); break;
-                    case '\r': text.Append("\\r"); break;
-                    case '\t': text.Append("\\t"); break;
-                    default:
-                        if (c < ' ')
-                        {
-                            text.Append("\\u").Append(((int)c).ToString("x4"));
-                        }
-                        else
-                        {
-                            text.Append(c);
-                        }
-                        break;
-                }
-            }
-            return text.Append("\"").ToString();
         }
     }
 }
