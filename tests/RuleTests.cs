@@ -1,8 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.ServiceModel;
 using System.Windows.Forms;
 using System.Xml.Linq;
+using PrilaVo.ZalroLio.ExcelPlugin.ZalroLio_DataWS;
 using Xunit;
+using File = PrilaVo.ZalroLio.ExcelPlugin.ZalroLio_DataWS.File;
 
 namespace PrilaVo.Tests
 {
@@ -124,6 +128,50 @@ namespace PrilaVo.Tests
                 Assert.Equal("Conversion_Invalid_Files - Nothing could be converted.", DialogScript.Find<Label>(log, "lblResult").Text);
                 Assert.Contains("The file holds no data that converts to TI tables.", DialogScript.Find<TextBox>(log, "txtLog").Text);
                 log.Close();
+            }
+        }
+
+        /// <summary>
+        /// A service that finds the project but sends no data file.
+        /// </summary>
+        [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, UseSynchronizationContext = false)]
+        private class NoFileService : ITWImportExportServiceASMX_V1_0Soap
+        {
+            public ExportResponse Export(ExportRequest1 request)
+            {
+                return new ExportResponse(new ExportResult { ResultCode = ExportResultCode.Export_Succes, Files = new List<File>() });
+            }
+
+            public HelloWorldResponse HelloWorld(HelloWorldRequest request) { throw new NotSupportedException(); }
+
+            public ConvertResponse Convert(ConvertRequest request) { throw new NotSupportedException(); }
+
+            public ValidateResponse Validate(ValidateRequest request) { throw new NotSupportedException(); }
+
+            public ImportResponse Import(ImportRequest1 request) { throw new NotSupportedException(); }
+
+            public ConvertAndImportResponse ConvertAndImport(ConvertAndImportRequest1 request) { throw new NotSupportedException(); }
+
+            public GetExportLogMergeXSLTResponse GetExportLogMergeXSLT(GetExportLogMergeXSLTRequest request) { throw new NotSupportedException(); }
+        }
+
+        [Fact]
+        public void AnAnswerWithoutADataFileEndsOnTheDialog()
+        {
+            using (Session session = new Session())
+            using (DialogScript script = new DialogScript())
+            {
+                string url = session.Service.ImportExportUrl.Replace("/DataWS/", "/Empty/");
+                ServiceHost empty = new ServiceHost(new NoFileService());
+                empty.AddServiceEndpoint(typeof(ITWImportExportServiceASMX_V1_0Soap), new BasicHttpBinding(), url);
+                empty.Open();
+                string error = null;
+                script.Then(Session.Credentials(url, "TI-1001")).ThenOk()
+                    .Then(Session.Cancel(form => error = DialogScript.Find<Label>(form, "lblError").Text));
+                session.Press(Delphi, "Get Project");
+                empty.Close();
+
+                Assert.Equal("No data available, ProjectCode could be wrong.", error);
             }
         }
 
