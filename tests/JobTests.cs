@@ -104,8 +104,12 @@ namespace PrilaVo.Tests
             using (DialogScript script = new DialogScript())
             {
                 // A project's sheets are there first: the view's temporary sheet must not take the
-                // name that Get Project's took.
+                // name that Get Project's took. A workbook saved in an earlier session may hold the
+                // names that the temporary sheets take next.
                 session.GetProject(script, "ZalroLio (delphi)", "TI-1001");
+                session.Sheet("ITWBMAA0").Name = session.NextTemporaryName();
+                session.GetProject(script, "ZalroLio (delphi)", "TI-1001");
+                session.Sheet("ITWBMAA0").Name = session.NextTemporaryName();
                 string[] offered = null;
                 script.Then(form =>
                 {

@@ -4,6 +4,7 @@ using System.Linq;
 using System.ServiceModel;
 using System.Windows.Forms;
 using System.Xml.Linq;
+using PrilaVo.ZalroLio.ExcelPlugin.MyCode;
 using PrilaVo.ZalroLio.ExcelPlugin.ZalroLio_DataWS;
 using Xunit;
 using File = PrilaVo.ZalroLio.ExcelPlugin.ZalroLio_DataWS.File;
@@ -43,14 +44,52 @@ namespace PrilaVo.Tests
             using (DialogScript script = new DialogScript())
             {
                 session.GetProject(script, Delphi, "TI-1001");
+                session.SetCell("ITWBMBO0", "BOORNAAM", 1, "");
+                session.SetCell("ITWBMBO0", "BOORNAAM", 2, "");
+                // A required key Guid left empty gets a new Guid and no error.
                 session.SetCell("ITWBMBO0", "BOGUID", 1, "");
-                session.SetCell("ITWBMBO0", "BOGUID", 2, "");
 
                 string error = session.RefusedUpload(script, Delphi);
 
                 string[] lines = error.Split(new[] { "\r\n" }, StringSplitOptions.None);
                 Assert.Equal("Constraint error:", lines[0]);
-                Assert.Equal(2, lines.Count(l => l.StartsWith("ITWBMBO0 ") && l.Contains("BOGUID")));
+                Assert.Equal(2, lines.Count(l => l.StartsWith("ITWBMBO0 ") && l.Contains("BOORNAAM")));
+                Assert.DoesNotContain(lines, l => l.Contains("BOGUID"));
+            }
+        }
+
+        [Fact]
+        public void SheetsAreReadByTheirHeadersAndAHeaderOnlySheetGivesNoRows()
+        {
+            using (Session session = new Session())
+            using (DialogScript script = new DialogScript())
+            {
+                session.GetProject(script, Delphi, "TI-1001");
+                // AUTOBP moved before AUTOPR, a column of notes added, every borehole row deleted.
+                ExcelHost.HostWorksheet project = session.Sheet("ITWBMAA0");
+                project.SetValue(1, 3, "AUTOBP");
+                project.SetValue(2, 3, "2");
+                project.SetValue(1, 4, "AUTOPR");
+                project.SetValue(2, 4, "1");
+                project.SetValue(1, 5, "Notes");
+                project.SetValue(2, 5, "checked");
+                ExcelHost.HostWorksheet boreholes = session.Sheet("ITWBMBO0");
+                for (int row = 2; row <= boreholes.UsedRange.Row2; row++)
+                {
+                    for (int column = 1; column <= boreholes.UsedRange.Column2; column++)
+                    {
+                        boreholes.SetValue(row, column, null);
+                    }
+                }
+                script.Then(Session.Credentials(session.Service.ImportExportUrl)).ThenOk();
+                session.Press(Delphi, "Upload project");
+
+                Assert.Equal(new string[0], script.Unexpected);
+                XNamespace ns = "http://www.zalrolio.com/ZalroLio1_0.xsd";
+                XElement stored = XElement.Parse(session.Store.Find(false, "TI-1001"));
+                Assert.Equal("1", (string)stored.Element(ns + "ITWBMAA0").Element(ns + "AUTOPR"));
+                Assert.Equal("2", (string)stored.Element(ns + "ITWBMAA0").Element(ns + "AUTOBP"));
+                Assert.Empty(stored.Elements(ns + "ITWBMBO0"));
             }
         }
 
@@ -132,14 +171,21 @@ namespace PrilaVo.Tests
         }
 
         /// <summary>
-        /// A service that finds the project but sends no data file.
+        /// A service that finds the project and sends the files it is given.
         /// </summary>
         [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, UseSynchronizationContext = false)]
-        private class NoFileService : ITWImportExportServiceASMX_V1_0Soap
+        private class FilesService : ITWImportExportServiceASMX_V1_0Soap
         {
+            private readonly List<File> files;
+
+            public FilesService(params File[] files)
+            {
+                this.files = files.ToList();
+            }
+
             public ExportResponse Export(ExportRequest1 request)
             {
-                return new ExportResponse(new ExportResult { ResultCode = ExportResultCode.Export_Succes, Files = new List<File>() });
+                return new ExportResponse(new ExportResult { ResultCode = ExportResultCode.Export_Succes, Files = files });
             }
 
             public HelloWorldResponse HelloWorld(HelloWorldRequest request) { throw new NotSupportedException(); }
@@ -161,18 +207,46 @@ namespace PrilaVo.Tests
             using (Session session = new Session())
             using (DialogScript script = new DialogScript())
             {
-                string url = session.Service.ImportExportUrl.Replace("/DataWS/", "/Empty/");
-                ServiceHost empty = new ServiceHost(new NoFileService());
-                empty.AddServiceEndpoint(typeof(ITWImportExportServiceASMX_V1_0Soap), new BasicHttpBinding(), url);
-                empty.Open();
                 string error = null;
-                script.Then(Session.Credentials(url, "TI-1001")).ThenOk()
+                script.Then(Session.Credentials(FilesUrl(session), "TI-1001")).ThenOk()
                     .Then(Session.Cancel(form => error = DialogScript.Find<Label>(form, "lblError").Text));
-                session.Press(Delphi, "Get Project");
-                empty.Close();
+                GetProjectFrom(session);
 
                 Assert.Equal("No data available, ProjectCode could be wrong.", error);
             }
+        }
+
+        [Fact]
+        public void AnAnswerWhoseFirstFileIsALogFillsTheSheetsFromItsDataFile()
+        {
+            using (Session session = new Session())
+            using (DialogScript script = new DialogScript())
+            {
+                script.Then(Session.Credentials(FilesUrl(session), "TI-1001")).ThenOk();
+                GetProjectFrom(session,
+                    new File { FileName = "export.xml", TypeOfFile = FileType.ExportLog_IndexXML, FileContent = ZipStreamHelper.CompressToBase64String("<ExportLog><Exported>ITWBMAA0</Exported></ExportLog>") },
+                    new File { FileName = "TI-1001.xml", TypeOfFile = FileType.TI_XML, FileContent = ZipStreamHelper.CompressToBase64String(session.Store.Find(false, "TI-1001")) });
+
+                Assert.Equal(new string[0], script.Unexpected);
+                Assert.Equal("TI-1001", session.Cell("ITWBMAA0", "PROJCODE1", 1));
+            }
+        }
+
+        private static string FilesUrl(Session session)
+        {
+            return session.Service.ImportExportUrl.Replace("/DataWS/", "/Files/");
+        }
+
+        /// <summary>
+        /// Get Project of the delphi group from a service that answers with these files.
+        /// </summary>
+        private static void GetProjectFrom(Session session, params File[] files)
+        {
+            ServiceHost service = new ServiceHost(new FilesService(files));
+            service.AddServiceEndpoint(typeof(ITWImportExportServiceASMX_V1_0Soap), new BasicHttpBinding(), FilesUrl(session));
+            service.Open();
+            session.Press(Delphi, "Get Project");
+            service.Close();
         }
 
         [Fact]

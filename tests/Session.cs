@@ -73,6 +73,15 @@ namespace PrilaVo.Tests
             return worksheet.GetValue(dataRow + 1, c);
         }
 
+        /// <summary>
+        /// One past the highest "Empty default" number in the workbook: the name that the next
+        /// temporary sheet takes.
+        /// </summary>
+        public string NextTemporaryName()
+        {
+            return "Empty default" + (Host.Excel.Worksheets.All.Where(s => s.Name.StartsWith("Empty default")).Max(s => int.Parse(s.Name.Substring("Empty default".Length))) + 1);
+        }
+
         public void SetCell(string sheet, string column, int dataRow, string typed)
         {
             HostWorksheet worksheet = Sheet(sheet);

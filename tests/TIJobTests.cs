@@ -30,15 +30,16 @@ namespace PrilaVo.Tests
             using (DialogScript script = new DialogScript())
             {
                 session.GetProject(script, Delphi, "TI-1001");
-                session.SetCell("ITWBMBO0", "BOORNAAM", 2, "B02 moved");
+                // Quotes in a text come back as they were typed.
+                session.SetCell("ITWBMBO0", "BOORNAAM", 2, "B02 \"moved\"");
 
                 script.Then(Session.Credentials(session.Service.ImportExportUrl)).ThenOk();
                 session.Press(Delphi, "Upload project");
                 session.GetProject(script, Delphi, "TI-1001");
 
                 Assert.Equal(new string[0], script.Unexpected);
-                Assert.Equal("B02 moved", session.Cell("ITWBMBO0", "BOORNAAM", 2));
-                Assert.Contains("B02 moved", session.Store.Find(false, "TI-1001"));
+                Assert.Equal("B02 \"moved\"", session.Cell("ITWBMBO0", "BOORNAAM", 2));
+                Assert.Contains("B02 \"moved\"", session.Store.Find(false, "TI-1001"));
             }
         }
 

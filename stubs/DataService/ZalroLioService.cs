@@ -95,7 +95,7 @@ namespace DataService
                     {
                         throw new InvalidDataException("Import type " + request.TypeOfImport + " is not offered.");
                     }
-                    log = store.Store(field, ReadFile(request.Files, request.UseZipStream));
+                    log = store.Store(field, ReadFile(request.Files, request.UseZipStream, field ? FileType.Field_XML : FileType.TI_XML));
                     result.ResultCode = ImportResultCode.Import_Succes;
                 }
                 catch (InvalidDataException ex)
@@ -130,7 +130,7 @@ namespace DataService
                 try
                 {
                     XmlDocument document = new XmlDocument();
-                    document.LoadXml(ReadFile(request.Files, request.UseZipStream));
+                    document.LoadXml(ReadFile(request.Files, request.UseZipStream, FileType.OVAM_Mistral2_XML));
                     dsZalroLio1_0 dataset = new dsZalroLio1_0();
                     dataset.EnforceConstraints = false;
                     foreach (XmlElement element in document.GetElementsByTagName("*").OfType<XmlElement>().ToList())
@@ -275,12 +275,15 @@ namespace DataService
             return authorisation != null && !string.IsNullOrEmpty(authorisation.Username);
         }
 
-        private static string ReadFile(List<WSFile> files, bool compressed)
+        /// <summary>
+        /// The content of the first file of the type that the call takes.
+        /// </summary>
+        private static string ReadFile(List<WSFile> files, bool compressed, FileType type)
         {
-            WSFile file = files == null ? null : files.FirstOrDefault();
+            WSFile file = files == null ? null : files.FirstOrDefault(f => f.TypeOfFile == type);
             if (file == null || string.IsNullOrEmpty(file.FileContent))
             {
-                throw new InvalidDataException("No file was sent.");
+                throw new InvalidDataException("No file of type " + type + " was sent.");
             }
             try
             {

@@ -207,8 +207,9 @@ namespace ExcelHost
 
         /// <summary>
         /// The value a cell shows for an input: ="text" is a formula giving text ("" inside is one
-        /// quote), a leading ' keeps the rest as text, text that reads as a number, TRUE/FALSE or a
-        /// date/time becomes a number, boolean or date serial; numbers are doubles, dates serials.
+        /// quote; a lone quote is refused), a leading ' keeps the rest as text, text that reads as a
+        /// number, TRUE/FALSE or a date/time becomes a number, boolean or date serial; numbers are
+        /// doubles, dates serials.
         /// </summary>
         public static object ToCellValue(object input)
         {
@@ -239,7 +240,13 @@ namespace ExcelHost
             }
             if (text.StartsWith("=\"") && text.EndsWith("\"") && text.Length >= 3)
             {
-                return text.Substring(2, text.Length - 3).Replace("\"\"", "\"");
+                string inner = text.Substring(2, text.Length - 3);
+                if (inner.Replace("\"\"", string.Empty).Contains("\""))
+                {
+                    // Excel refuses such a formula too; the host computes no other formulas.
+                    throw new ArgumentException("The formula contains an error: " + text);
+                }
+                return inner.Replace("\"\"", "\"");
             }
             if (text.StartsWith("'"))
             {

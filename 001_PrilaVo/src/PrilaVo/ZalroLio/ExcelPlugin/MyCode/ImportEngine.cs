@@ -351,9 +351,10 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
 
                 if (worksheet != null)
                 {
-                    // A sheet whose used range is a single cell is treated as empty and skipped.
-                    // Row 1 holds the headers, and data is read from row 2 to the last used row.
-                    if (worksheet.UsedRange.Rows.Count > 1 || worksheet.UsedRange.Columns.Count > 1)
+                    // A sheet with no used row below the header row is treated as empty and
+                    // skipped. Row 1 holds the headers, and data is read from row 2 to the last
+                    // used row.
+                    if (worksheet.UsedRange.Rows.Count > 1)
                     {
                         Range range = worksheet.get_Range(worksheet.Cells[1, 1], worksheet.Cells[1, worksheet.UsedRange.Columns.Count]);
                         // Value2 of a multi-cell range returns a 1-based object[,] array, which is
@@ -374,51 +375,54 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
                             //LOOP Excel cols
                             for (int iCol = 1; iCol <= maxCols; iCol++)
                             {
+                                // A cell goes to the table column that its header names, wherever
+                                // the column stands; a column that the table lacks is not read.
+                                int columnIndex = dataTable.Columns.IndexOf(Convert.ToString(headers[1, iCol]));
+                                if (columnIndex < 0)
+                                {
+                                    continue;
+                                }
                                 string str = string.Empty;
                                 try
                                 {
                                     if (values[iRow, iCol] == null)
                                     {
                                         // An empty Guid cell becomes DBNull for IDROUNDEXEC in TI
-                                        // imports, for any column in a foreign key, and for any
-                                        // non-nullable column. Every other empty Guid column gets
-                                        // a fresh Guid so the row still has an identifier.
-                                        if (dataTable.Columns[iCol - 1].DataType == typeof(Guid))
+                                        // imports and for any column in a foreign key. Every other
+                                        // empty Guid column, a required one too, gets a fresh Guid
+                                        // so the row still has an identifier.
+                                        if (dataTable.Columns[columnIndex].DataType == typeof(Guid))
                                         {
                                             if (_importType == ZalroLio_DataWS.ImportType.Import_TI_v1_0_0
                                             &&
-                                            dataTable.Columns[iCol - 1].ColumnName == "IDROUNDEXEC")
+                                            dataTable.Columns[columnIndex].ColumnName == "IDROUNDEXEC")
                                             {
-                                                newRow[iCol - 1] = DBNull.Value;
+                                                newRow[columnIndex] = DBNull.Value;
                                                 continue;
                                             }
-                                            // Foreign-key and required Guid columns are left null
-                                            // rather than given a random Guid, so they do not
-                                            // point at a row that does not exist. Constraints are
-                                            // off at this point, so the nulls only fail when
-                                            // EnforceConstraints is switched back on at the end.
+                                            // Foreign-key Guid columns are left null rather than
+                                            // given a random Guid, so they do not point at a row
+                                            // that does not exist.
                                             if (
                                                 dataTable.Constraints
                                                         .OfType<ForeignKeyConstraint>()
                                                         .FirstOrDefault(c => c.Columns
-                                                        .Contains(dataTable.Columns[iCol - 1])) != null
-                                                        ||
-                                                        dataTable.Columns[iCol - 1].AllowDBNull == false)
+                                                        .Contains(dataTable.Columns[columnIndex])) != null)
                                             {
-                                                newRow[iCol - 1] = DBNull.Value;
+                                                newRow[columnIndex] = DBNull.Value;
                                                 continue;
                                             }
-                                            newRow[iCol - 1] = Guid.NewGuid();
+                                            newRow[columnIndex] = Guid.NewGuid();
                                         }
                                         else
                                         {
-                                            newRow[iCol - 1] = DBNull.Value;
+                                            newRow[columnIndex] = DBNull.Value;
                                         }
                                         continue;
                                     }
 
                                     str = values[iRow, iCol].ToString();
-                                    if (dataTable.Columns[iCol - 1].DataType == typeof(DateTime))
+                                    if (dataTable.Columns[columnIndex].DataType == typeof(DateTime))
                                     {
                                         double dblTemp;
                                         if (Double.TryParse(str, out dblTemp))
@@ -441,10 +445,10 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
                                             else
                                                 dblTemp--;
 
-                                            newRow[iCol - 1] = dt.AddDays(dblTemp);
+                                            newRow[columnIndex] = dt.AddDays(dblTemp);
                                         }
                                     }
-                                    else if (dataTable.Columns[iCol - 1].DataType == typeof(Guid))
+                                    else if (dataTable.Columns[columnIndex].DataType == typeof(Guid))
                                     {
                                         Guid tempGuid;
                                         // Unparseable text, an empty string, the all-ones
@@ -464,11 +468,11 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
                                         {
                                             tempGuid = Guid.NewGuid();
                                         }
-                                        newRow[iCol - 1] = tempGuid;
+                                        newRow[columnIndex] = tempGuid;
                                     }
                                     else
                                     {
-                                        newRow[iCol - 1] = values[iRow, iCol];
+                                        newRow[columnIndex] = values[iRow, iCol];
                                     }
                                 }
                                 catch (Exception ex)
@@ -477,7 +481,7 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
                                     // index and raw value. The user can then find the offending
                                     // cell; note that iRow is counted from the first data row, not
                                     // the sheet row.
-                                    throw new Exception("[" + dataTable.TableName + "][" + dataTable.Columns[iCol - 1].ColumnName + "]  has an Error, is this valid? iRow = " + iRow + ", iCol = " + iCol + ", Value = " + str + "  -   " + ex.Message);
+                                    throw new Exception("[" + dataTable.TableName + "][" + dataTable.Columns[columnIndex].ColumnName + "]  has an Error, is this valid? iRow = " + iRow + ", iCol = " + iCol + ", Value = " + str + "  -   " + ex.Message);
                                 }
                             }
                             dataTable.Rows.Add(newRow);
@@ -624,6 +628,12 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
         {
             try
             {
+                // A saved workbook may hold the temporary names of an earlier session; they are
+                // skipped.
+                while (ExcelApplication.Worksheets.Cast<Worksheet>().Any(s => s.Name.Equals("Empty default" + counterOfTimesConnected, StringComparison.OrdinalIgnoreCase)))
+                {
+                    counterOfTimesConnected++;
+                }
                 ((Worksheet)ExcelApplication.Worksheets.Add(ExcelApplication.Worksheets[1], System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value)).Name = "Empty default" + counterOfTimesConnected;
                 counterOfTimesConnected += 1;
                 // Deletes from the last sheet downward so the indexes of the remaining sheets do
@@ -681,11 +691,12 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
                                 {
                                     // Strings of up to 50 characters are written as a ="..."
                                     // formula so Excel keeps them as text, for example leading
-                                    // zeros or numeric-looking codes. Longer strings get a leading
+                                    // zeros or numeric-looking codes; their quotes are doubled, as
+                                    // text inside a formula needs. Longer strings get a leading
                                     // apostrophe instead, which also forces text.
                                     if (dataTable.Rows[j][k].ToString().Length <= 50)
                                     {
-                                        dataArray[j, k] = "=\"" + dataTable.Rows[j][k].ToString() + "\"";
+                                        dataArray[j, k] = "=\"" + dataTable.Rows[j][k].ToString().Replace("\"", "\"\"") + "\"";
                                     }
                                     else
                                     {
@@ -814,13 +825,10 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
             foreach (var item in list)
             {
                 indexDataFile++;
-                var type = this._importType == ZalroLio_DataWS.ImportType.Import_TI_v1_0_0 ? ZalroLio_DataWS.FileType.TI_XML : ZalroLio_DataWS.FileType.Field_XML;
                 try
                 {
-                    // Every file is retagged as TI or field XML depending on the import type,
-                    // overwriting the type set by the caller. This includes the Mistral 2 file
-                    // built in StartConvertMistral2.
-                    item.TypeOfFile = type;
+                    // Every file keeps the type that its caller set, the Mistral 2 file built in
+                    // StartConvertMistral2 too.
                     item.FileContent = ZipStreamHelper.CompressToBase64String(item.FileContent);
                 }
                 catch (Exception)
@@ -836,13 +844,11 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
             foreach (var item in list)
             {
                 indexDataFile++;
-                ZalroLio_DataWS.FileType? type = ZalroLio_DataWS.FileType.TI_XML;
                 try
                 {
-                    // Every file is decompressed and tagged as TI_XML whatever its original type.
+                    // Every file is decompressed and keeps the type that the service gave it.
                     // HandleExportResults then selects the data file by type.
                     item.FileContent = ZipStreamHelper.DecompressBase64StringToString(item.FileContent);
-                    item.TypeOfFile = type.Value;
                     toReturn = true;
                 }
                 catch (Exception)
@@ -855,7 +861,9 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
         private void ResetClientURL(string newURL)
         {
             // A new client is created for every call so the endpoint always matches the URL
-            // currently entered in the credentials form.
+            // currently entered in the credentials form; the previous one is aborted, which
+            // releases its channel.
+            client.Abort();
             client = new ZalroLio_DataWS.TWImportExportServiceASMX_V1_0SoapClient();
             System.ServiceModel.EndpointAddress newEndpointAddress = new System.ServiceModel.EndpointAddress(newURL);
             client.Endpoint.Address = newEndpointAddress;

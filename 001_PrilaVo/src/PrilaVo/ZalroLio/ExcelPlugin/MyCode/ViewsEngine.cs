@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using PrilaVo.ZalroLio.ExcelPlugin.ZalroLio_ViewWS;
 using Microsoft.Office.Interop.Excel;
 using DialogResult = System.Windows.Forms.DialogResult;
@@ -213,7 +214,12 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
 				Worksheet sheet = (Worksheet)ExcelApplication.Worksheets.Add(ExcelApplication.Worksheets[1], Type.Missing, Type.Missing, Type.Missing);
 				Worksheet emptySheet = sheet;
 				// The counter keeps the temporary name unique across runs, e.g. "Empty default0"
-				// and then "Empty default1".
+				// and then "Empty default1", and skips the names that the workbook already holds,
+				// as a saved workbook of an earlier session may.
+				while (ExcelApplication.Worksheets.Cast<Worksheet>().Any(s => s.Name.Equals("Empty default" + ImportEngine.counterOfTimesConnected, StringComparison.OrdinalIgnoreCase)))
+				{
+					ImportEngine.counterOfTimesConnected++;
+				}
 				emptySheet.Name = "Empty default" + ImportEngine.counterOfTimesConnected.ToString();
 				ImportEngine.counterOfTimesConnected++;
 
@@ -336,6 +342,8 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
 
 		private void ResetClientURL(string newURL)
 		{
+			// The previous client is aborted, which releases its channel.
+			client.Abort();
 			client = new TWViewServiceASMX_V1_0SoapClient();
 			var endpointAddress = new System.ServiceModel.EndpointAddress(newURL);
 			client.Endpoint.Address = endpointAddress;
