@@ -117,14 +117,14 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
 
             //==================================
             //=== Create the VOID dataset
-            string xmlOfVoideDataSet = string.Empty;
+            string xmlOfVoidDataSet = string.Empty;
             try
             {
                 dataset = _importType == ZalroLio_DataWS.ImportType.Import_TI_v1_0_0 ? (DataSet)new PrilaVo.Types.Datasets.dsZalroLio1_0() : new PrilaVo.Types.Datasets.dsFieldProject();
             }
             catch
             {
-                throw new Exception("Error reader XSD Schema! \r\n [dsZalroLio1_0]: " + xmlOfVoideDataSet);
+                throw new Exception("Error reader XSD Schema! \r\n [dsZalroLio1_0]: " + xmlOfVoidDataSet);
             }
             //==================================
             try
@@ -279,14 +279,14 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
                 ExcelApplication.UserControl = false;
 
                 //=== Create the VOID dataset
-                string xmlOfVoideDataSet = string.Empty;
+                string xmlOfVoidDataSet = string.Empty;
                 try
                 {
                     dataset = _importType == ZalroLio_DataWS.ImportType.Import_TI_v1_0_0 ? (DataSet)new PrilaVo.Types.Datasets.dsZalroLio1_0() : new PrilaVo.Types.Datasets.dsFieldProject();
                 }
                 catch
                 {
-                    throw new Exception("Error reader XSD Schema! \r\n [dsZalroLio1_0]: " + xmlOfVoideDataSet);
+                    throw new Exception("Error reader XSD Schema! \r\n [dsZalroLio1_0]: " + xmlOfVoidDataSet);
                 }
 
 
@@ -300,10 +300,10 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
                     }
 
                     //========================
-                    var dtProjectDate = dataset.Tables["ITWBMPR0"] ?? dataset.Tables["tblProjects"];
+                    var dtProjectData = dataset.Tables["ITWBMPR0"] ?? dataset.Tables["tblProjects"];
                     string tableNames = string.Empty;
 
-                    if (dtProjectDate == null || dtProjectDate.Rows.Count == 0)
+                    if (dtProjectData == null || dtProjectData.Rows.Count == 0)
                     {
                         foreach (DataTable tbl in dataset.Tables)
                         {
@@ -729,7 +729,6 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
 
         private bool StartConvertMistral2(string text)
         {
-            DataSet dataset = new DataSet();
             bool retry = false;
 
             Cursor currentCursor = Cursor.Current;
@@ -791,8 +790,8 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
                     {
                         throw new Exception("No data available, Check your results.");
                     }
-                    List<ZalroLio_DataWS.File> listOFFHandlerResults = new List<ZalroLio_DataWS.File>();
-                    listOFFHandlerResults.Add(new
+                    List<ZalroLio_DataWS.File> convertedFiles = new List<ZalroLio_DataWS.File>();
+                    convertedFiles.Add(new
                         ZalroLio_DataWS.File
                     {
                         TypeOfFile = ZalroLio_DataWS.FileType.TI_XML,
@@ -803,7 +802,7 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
                     // The converted Mistral 2 data is loaded as TI XML into sheets.
                     // HandleExportResults decompresses it by default, so DatasetContent is
                     // expected to be compressed.
-                    HandleExportResults(listOFFHandlerResults);
+                    HandleExportResults(convertedFiles);
                     frmImportResult frm = new frmImportResult(resultConvert.ResultCode.ToString() + " - " + resultConvert.ResultMessage, ZipStreamHelper.DecompressBase64StringToString(resultConvert.ConversionLog));
                     frm.Show();
                 }
@@ -821,10 +820,8 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
         }
         private void CompressFiles(List<ZalroLio_DataWS.File> list)
         {
-            int indexDataFile = 0;
             foreach (var item in list)
             {
-                indexDataFile++;
                 try
                 {
                     // Every file keeps the type that its caller set, the Mistral 2 file built in
@@ -840,10 +837,8 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
         private bool DecompressFiles(List<ZalroLio_DataWS.File> list)
         {
             bool toReturn = false;
-            int indexDataFile = 0;
             foreach (var item in list)
             {
-                indexDataFile++;
                 try
                 {
                     // Every file is decompressed and keeps the type that the service gave it.
@@ -865,8 +860,7 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
             // releases its channel.
             client.Abort();
             client = new ZalroLio_DataWS.TWImportExportServiceASMX_V1_0SoapClient();
-            System.ServiceModel.EndpointAddress newEndpointAddress = new System.ServiceModel.EndpointAddress(newURL);
-            client.Endpoint.Address = newEndpointAddress;
+            client.Endpoint.Address = new System.ServiceModel.EndpointAddress(newURL);
         }
     }
 }

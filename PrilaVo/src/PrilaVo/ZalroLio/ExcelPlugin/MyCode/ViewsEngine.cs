@@ -211,8 +211,7 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
 		{
 			try
 			{
-				Worksheet sheet = (Worksheet)ExcelApplication.Worksheets.Add(ExcelApplication.Worksheets[1], Type.Missing, Type.Missing, Type.Missing);
-				Worksheet emptySheet = sheet;
+				Worksheet emptySheet = (Worksheet)ExcelApplication.Worksheets.Add(ExcelApplication.Worksheets[1], Type.Missing, Type.Missing, Type.Missing);
 				// The counter keeps the temporary name unique across runs, e.g. "Empty default0"
 				// and then "Empty default1", and skips the names that the workbook already holds,
 				// as a saved workbook of an earlier session may.
@@ -251,8 +250,8 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
 					for (int i = 0; i < frmCredentials.ViewParameters.Length; i++)
 					{
 						// The projectid parameter is labelled ProjectCode on the sheet.
-						string rangeAddition = frmCredentials.ViewParameters[i].ToLower() == "projectid" ? "ProjectCode" : frmCredentials.ViewParameters[i];
-						viewParameterValues[i + 1, 0] = rangeAddition;
+						string parameterLabel = frmCredentials.ViewParameters[i].ToLower() == "projectid" ? "ProjectCode" : frmCredentials.ViewParameters[i];
+						viewParameterValues[i + 1, 0] = parameterLabel;
 						viewParameterValues[i + 1, 1] = "=\"" + EscapeFormulaText(frmCredentials.ViewParameterValues[i]) + "\"";
 					}
 					resultSheet.get_Range(resultSheet.Cells[1, 1], resultSheet.Cells[frmCredentials.ViewParameters.Length + 1, 2]).Value2 = viewParameterValues;
@@ -345,8 +344,7 @@ namespace PrilaVo.ZalroLio.ExcelPlugin.MyCode
 			// The previous client is aborted, which releases its channel.
 			client.Abort();
 			client = new TWViewServiceASMX_V1_0SoapClient();
-			var endpointAddress = new System.ServiceModel.EndpointAddress(newURL);
-			client.Endpoint.Address = endpointAddress;
+			client.Endpoint.Address = new System.ServiceModel.EndpointAddress(newURL);
 		}
 	}
 }
