@@ -164,975 +164,975 @@ namespace PrilaVo.Types.Datasets.dsZalroLio1_0TableAdapters {
                     System.Guid StreamlineGUID, 
                     string DiscontinuityCauseCode, 
                     string FieldworkMoistureMethodCode) {
-            ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[0].Value = ((int)(IDPROJECT));
-            ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[1].Value = ((int)(IDBOORPUNT));
-            ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[2].Value = ((double)(TOT));
+            this.Adapter.InsertCommand.Parameters[0].Value = ((int)(IDPROJECT));
+            this.Adapter.InsertCommand.Parameters[1].Value = ((int)(IDBOORPUNT));
+            this.Adapter.InsertCommand.Parameters[2].Value = ((double)(TOT));
             // The three assignments above have no null branch, so IDPROJECT, IDBOORPUNT and TOT
             // always reach the database as numbers. Nullable value types are tested with HasValue,
             // not compared with zero, so a VAN of 0.0 is stored as 0.0 and only a missing VAN
             // becomes a null. DBNull.Value, not a C# null, is what makes ADO.NET send SQL NULL. A
             // parameter whose Value is a C# null counts as not supplied, and execution then fails.
             if ((VAN.HasValue == true)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[3].Value = ((double)(VAN.Value));
+                this.Adapter.InsertCommand.Parameters[3].Value = ((double)(VAN.Value));
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[3].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[3].Value = global::System.DBNull.Value;
             }
             // Strings are checked only against null. An empty string is not turned into DBNull: it
             // is sent and stored as an empty string, and whitespace is not trimmed. A caller that
             // wants a database null for a blank field must pass null.
             if ((H == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[4].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[4].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[4].Value = ((string)(H));
+                this.Adapter.InsertCommand.Parameters[4].Value = ((string)(H));
             }
             // The (int) cast only unwraps the nullable. The value is boxed into the object-typed
             // Value property, and the provider converts it to the column type when the command
             // runs. An M of 0 stores 0, and an M of null stores NULL.
             if ((M.HasValue == true)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[5].Value = ((int)(M.Value));
+                this.Adapter.InsertCommand.Parameters[5].Value = ((int)(M.Value));
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[5].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[5].Value = global::System.DBNull.Value;
             }
             // T1 to T4 each take an int? grade at the next index (6/7, 8/9, 10/11, 12/13). The BZB
             // grades further down are strings. So a T grade of 0 is a stored number, while an
             // empty BZB grade is a stored empty string.
             if ((T1 == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[6].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[6].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[6].Value = ((string)(T1));
+                this.Adapter.InsertCommand.Parameters[6].Value = ((string)(T1));
             }
             if ((T1GRAD.HasValue == true)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[7].Value = ((int)(T1GRAD.Value));
+                this.Adapter.InsertCommand.Parameters[7].Value = ((int)(T1GRAD.Value));
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[7].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[7].Value = global::System.DBNull.Value;
             }
             if ((T2 == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[8].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[8].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[8].Value = ((string)(T2));
+                this.Adapter.InsertCommand.Parameters[8].Value = ((string)(T2));
             }
             if ((T2GRAD.HasValue == true)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[9].Value = ((int)(T2GRAD.Value));
+                this.Adapter.InsertCommand.Parameters[9].Value = ((int)(T2GRAD.Value));
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[9].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[9].Value = global::System.DBNull.Value;
             }
             if ((T3 == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[10].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[10].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[10].Value = ((string)(T3));
+                this.Adapter.InsertCommand.Parameters[10].Value = ((string)(T3));
             }
             if ((T3GRAD.HasValue == true)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[11].Value = ((int)(T3GRAD.Value));
+                this.Adapter.InsertCommand.Parameters[11].Value = ((int)(T3GRAD.Value));
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[11].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[11].Value = global::System.DBNull.Value;
             }
             if ((T4 == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[12].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[12].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[12].Value = ((string)(T4));
+                this.Adapter.InsertCommand.Parameters[12].Value = ((string)(T4));
             }
             if ((T4GRAD.HasValue == true)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[13].Value = ((int)(T4GRAD.Value));
+                this.Adapter.InsertCommand.Parameters[13].Value = ((int)(T4GRAD.Value));
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[13].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[13].Value = global::System.DBNull.Value;
             }
             // ORGSTF, LUTUM, SILT, ZAND and GRIND are independent int? values. Nothing here checks
             // their range or makes them add up to a total. For example, LUTUM 30, SILT 40 and ZAND
             // 50 (sum 120) are written unchanged.
             if ((ORGSTF.HasValue == true)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[14].Value = ((int)(ORGSTF.Value));
+                this.Adapter.InsertCommand.Parameters[14].Value = ((int)(ORGSTF.Value));
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[14].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[14].Value = global::System.DBNull.Value;
             }
             if ((LUTUM.HasValue == true)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[15].Value = ((int)(LUTUM.Value));
+                this.Adapter.InsertCommand.Parameters[15].Value = ((int)(LUTUM.Value));
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[15].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[15].Value = global::System.DBNull.Value;
             }
             if ((SILT.HasValue == true)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[16].Value = ((int)(SILT.Value));
+                this.Adapter.InsertCommand.Parameters[16].Value = ((int)(SILT.Value));
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[16].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[16].Value = global::System.DBNull.Value;
             }
             if ((ZAND.HasValue == true)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[17].Value = ((int)(ZAND.Value));
+                this.Adapter.InsertCommand.Parameters[17].Value = ((int)(ZAND.Value));
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[17].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[17].Value = global::System.DBNull.Value;
             }
             if ((GRIND.HasValue == true)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[18].Value = ((int)(GRIND.Value));
+                this.Adapter.InsertCommand.Parameters[18].Value = ((int)(GRIND.Value));
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[18].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[18].Value = global::System.DBNull.Value;
             }
             // M50 and K are doubles. Any value that HasValue accepts, including NaN and infinity,
             // is handed to the provider as is; nothing filters it here.
             if ((M50.HasValue == true)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[19].Value = ((double)(M50.Value));
+                this.Adapter.InsertCommand.Parameters[19].Value = ((double)(M50.Value));
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[19].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[19].Value = global::System.DBNull.Value;
             }
             if ((K.HasValue == true)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[20].Value = ((double)(K.Value));
+                this.Adapter.InsertCommand.Parameters[20].Value = ((double)(K.Value));
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[20].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[20].Value = global::System.DBNull.Value;
             }
             // Each branch must use the same index in both arms. A mismatch writes a value to one
             // column and leaves the other column's previous value on the command.
             if ((BOORSYS == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[21].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[21].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[21].Value = ((string)(BOORSYS));
+                this.Adapter.InsertCommand.Parameters[21].Value = ((string)(BOORSYS));
             }
             if ((OPMERKING1 == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[22].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[22].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[22].Value = ((string)(OPMERKING1));
+                this.Adapter.InsertCommand.Parameters[22].Value = ((string)(OPMERKING1));
             }
             // BZB1 to BZB4 are each spread over three parameters: the value, its GRAD and its
             // HRKMST. For these four, the HRKMST values sit much later, at 48 to 51, not next to
             // the value.
             if ((BZB1 == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[23].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[23].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[23].Value = ((string)(BZB1));
+                this.Adapter.InsertCommand.Parameters[23].Value = ((string)(BZB1));
             }
             if ((BZB1GRAD == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[24].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[24].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[24].Value = ((string)(BZB1GRAD));
+                this.Adapter.InsertCommand.Parameters[24].Value = ((string)(BZB1GRAD));
             }
             if ((BZB2 == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[25].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[25].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[25].Value = ((string)(BZB2));
+                this.Adapter.InsertCommand.Parameters[25].Value = ((string)(BZB2));
             }
             if ((BZB2GRAD == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[26].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[26].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[26].Value = ((string)(BZB2GRAD));
+                this.Adapter.InsertCommand.Parameters[26].Value = ((string)(BZB2GRAD));
             }
             // The order here is BZB3, BZB4, BZB3GRAD, BZB4GRAD (indexes 27 to 30), unlike BZB1 and
             // BZB2 where each GRAD directly follows its value. The indexes must keep following the
             // command's parameter order, not the naming pattern. Regrouping these four blocks on
             // this side only would put BZB3GRAD into index 28, which holds BZB4.
             if ((BZB3 == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[27].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[27].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[27].Value = ((string)(BZB3));
+                this.Adapter.InsertCommand.Parameters[27].Value = ((string)(BZB3));
             }
             if ((BZB4 == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[28].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[28].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[28].Value = ((string)(BZB4));
+                this.Adapter.InsertCommand.Parameters[28].Value = ((string)(BZB4));
             }
             if ((BZB3GRAD == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[29].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[29].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[29].Value = ((string)(BZB3GRAD));
+                this.Adapter.InsertCommand.Parameters[29].Value = ((string)(BZB3GRAD));
             }
             if ((BZB4GRAD == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[30].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[30].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[30].Value = ((string)(BZB4GRAD));
+                this.Adapter.InsertCommand.Parameters[30].Value = ((string)(BZB4GRAD));
             }
             if ((OW == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[31].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[31].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[31].Value = ((string)(OW));
+                this.Adapter.InsertCommand.Parameters[31].Value = ((string)(OW));
             }
             // GEUR and GEURGRAD are strings at 32 and 33. GEURPID, the next one, is the only
             // double in the group.
             if ((GEUR == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[32].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[32].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[32].Value = ((string)(GEUR));
+                this.Adapter.InsertCommand.Parameters[32].Value = ((string)(GEUR));
             }
             if ((GEURGRAD == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[33].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[33].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[33].Value = ((string)(GEURGRAD));
+                this.Adapter.InsertCommand.Parameters[33].Value = ((string)(GEURGRAD));
             }
             // A GEURPID of 0.0 is stored as 0.0. Only a missing value becomes a null.
             if ((GEURPID.HasValue == true)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[34].Value = ((double)(GEURPID.Value));
+                this.Adapter.InsertCommand.Parameters[34].Value = ((double)(GEURPID.Value));
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[34].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[34].Value = global::System.DBNull.Value;
             }
             // KLEURA1, KLEURA2, KLEURB1 and KLEURB2 are four independent strings at 35 to 38. Any
             // subset may be null, and none is filled from another.
             if ((KLEURA1 == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[35].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[35].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[35].Value = ((string)(KLEURA1));
+                this.Adapter.InsertCommand.Parameters[35].Value = ((string)(KLEURA1));
             }
             if ((KLEURA2 == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[36].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[36].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[36].Value = ((string)(KLEURA2));
+                this.Adapter.InsertCommand.Parameters[36].Value = ((string)(KLEURA2));
             }
             if ((KLEURB1 == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[37].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[37].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[37].Value = ((string)(KLEURB1));
+                this.Adapter.InsertCommand.Parameters[37].Value = ((string)(KLEURB1));
             }
             if ((KLEURB2 == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[38].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[38].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[38].Value = ((string)(KLEURB2));
+                this.Adapter.InsertCommand.Parameters[38].Value = ((string)(KLEURB2));
             }
             if ((OPMERKING2 == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[39].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[39].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[39].Value = ((string)(OPMERKING2));
+                this.Adapter.InsertCommand.Parameters[39].Value = ((string)(OPMERKING2));
             }
             if ((EXTRA1 == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[40].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[40].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[40].Value = ((string)(EXTRA1));
+                this.Adapter.InsertCommand.Parameters[40].Value = ((string)(EXTRA1));
             }
             if ((EXTRA2 == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[41].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[41].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[41].Value = ((string)(EXTRA2));
+                this.Adapter.InsertCommand.Parameters[41].Value = ((string)(EXTRA2));
             }
             if ((EXTRA3 == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[42].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[42].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[42].Value = ((string)(EXTRA3));
+                this.Adapter.InsertCommand.Parameters[42].Value = ((string)(EXTRA3));
             }
             if ((EXTRA4 == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[43].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[43].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[43].Value = ((string)(EXTRA4));
+                this.Adapter.InsertCommand.Parameters[43].Value = ((string)(EXTRA4));
             }
             if ((EXTRA5 == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[44].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[44].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[44].Value = ((string)(EXTRA5));
+                this.Adapter.InsertCommand.Parameters[44].Value = ((string)(EXTRA5));
             }
             if ((SELECTIE == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[45].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[45].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[45].Value = ((string)(SELECTIE));
+                this.Adapter.InsertCommand.Parameters[45].Value = ((string)(SELECTIE));
             }
             // BOORGAT is an int? at 46, between the string parameters SELECTIE and CONSIST. The
             // branch type must change with it.
             if ((BOORGAT.HasValue == true)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[46].Value = ((int)(BOORGAT.Value));
+                this.Adapter.InsertCommand.Parameters[46].Value = ((int)(BOORGAT.Value));
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[46].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[46].Value = global::System.DBNull.Value;
             }
             if ((CONSIST == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[47].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[47].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[47].Value = ((string)(CONSIST));
+                this.Adapter.InsertCommand.Parameters[47].Value = ((string)(CONSIST));
             }
             // These HRKMST values at 48 to 51 belong to BZB1 to BZB4. BZB5 to BZB7 keep their
             // HRKMST next to the value, at 134, 137 and 140.
             if ((BZB1HRKMST == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[48].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[48].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[48].Value = ((string)(BZB1HRKMST));
+                this.Adapter.InsertCommand.Parameters[48].Value = ((string)(BZB1HRKMST));
             }
             if ((BZB2HRKMST == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[49].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[49].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[49].Value = ((string)(BZB2HRKMST));
+                this.Adapter.InsertCommand.Parameters[49].Value = ((string)(BZB2HRKMST));
             }
             if ((BZB3HRKMST == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[50].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[50].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[50].Value = ((string)(BZB3HRKMST));
+                this.Adapter.InsertCommand.Parameters[50].Value = ((string)(BZB3HRKMST));
             }
             if ((BZB4HRKMST == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[51].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[51].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[51].Value = ((string)(BZB4HRKMST));
+                this.Adapter.InsertCommand.Parameters[51].Value = ((string)(BZB4HRKMST));
             }
             if ((PAKMRESULT == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[52].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[52].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[52].Value = ((string)(PAKMRESULT));
+                this.Adapter.InsertCommand.Parameters[52].Value = ((string)(PAKMRESULT));
             }
             if ((S == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[53].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[53].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[53].Value = ((string)(S));
+                this.Adapter.InsertCommand.Parameters[53].Value = ((string)(S));
             }
             if ((A == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[54].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[54].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[54].Value = ((string)(A));
+                this.Adapter.InsertCommand.Parameters[54].Value = ((string)(A));
             }
             // The twelve strings from 55 to 66 come three per T slot, always in the order M, C, A:
             // T1 takes 55 to 57, T2 58 to 60, T3 61 to 63 and T4 64 to 66.
             if ((T1M == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[55].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[55].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[55].Value = ((string)(T1M));
+                this.Adapter.InsertCommand.Parameters[55].Value = ((string)(T1M));
             }
             if ((T1C == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[56].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[56].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[56].Value = ((string)(T1C));
+                this.Adapter.InsertCommand.Parameters[56].Value = ((string)(T1C));
             }
             if ((T1A == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[57].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[57].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[57].Value = ((string)(T1A));
+                this.Adapter.InsertCommand.Parameters[57].Value = ((string)(T1A));
             }
             if ((T2M == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[58].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[58].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[58].Value = ((string)(T2M));
+                this.Adapter.InsertCommand.Parameters[58].Value = ((string)(T2M));
             }
             if ((T2C == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[59].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[59].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[59].Value = ((string)(T2C));
+                this.Adapter.InsertCommand.Parameters[59].Value = ((string)(T2C));
             }
             if ((T2A == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[60].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[60].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[60].Value = ((string)(T2A));
+                this.Adapter.InsertCommand.Parameters[60].Value = ((string)(T2A));
             }
             if ((T3M == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[61].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[61].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[61].Value = ((string)(T3M));
+                this.Adapter.InsertCommand.Parameters[61].Value = ((string)(T3M));
             }
             if ((T3C == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[62].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[62].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[62].Value = ((string)(T3C));
+                this.Adapter.InsertCommand.Parameters[62].Value = ((string)(T3C));
             }
             if ((T3A == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[63].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[63].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[63].Value = ((string)(T3A));
+                this.Adapter.InsertCommand.Parameters[63].Value = ((string)(T3A));
             }
             if ((T4M == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[64].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[64].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[64].Value = ((string)(T4M));
+                this.Adapter.InsertCommand.Parameters[64].Value = ((string)(T4M));
             }
             if ((T4C == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[65].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[65].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[65].Value = ((string)(T4C));
+                this.Adapter.InsertCommand.Parameters[65].Value = ((string)(T4C));
             }
             if ((T4A == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[66].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[66].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[66].Value = ((string)(T4A));
+                this.Adapter.InsertCommand.Parameters[66].Value = ((string)(T4A));
             }
             if ((PERCINVOER == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[67].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[67].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[67].Value = ((string)(PERCINVOER));
+                this.Adapter.InsertCommand.Parameters[67].Value = ((string)(PERCINVOER));
             }
             // TextureID is stored as given. No lookup is made here to check that it refers to
             // anything, and null leaves the column null.
             if ((TextureID.HasValue == true)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[68].Value = ((int)(TextureID.Value));
+                this.Adapter.InsertCommand.Parameters[68].Value = ((int)(TextureID.Value));
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[68].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[68].Value = global::System.DBNull.Value;
             }
             if ((DLCRESULT == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[69].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[69].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[69].Value = ((string)(DLCRESULT));
+                this.Adapter.InsertCommand.Parameters[69].Value = ((string)(DLCRESULT));
             }
             // DLCRESULT is a string at 69, while HPLCRESULT is a double at 70. The two result
             // columns do not share a type or a null test.
             if ((HPLCRESULT.HasValue == true)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[70].Value = ((double)(HPLCRESULT.Value));
+                this.Adapter.InsertCommand.Parameters[70].Value = ((double)(HPLCRESULT.Value));
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[70].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[70].Value = global::System.DBNull.Value;
             }
-            ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[71].Value = ((System.Guid)(LAGUID));
+            this.Adapter.InsertCommand.Parameters[71].Value = ((System.Guid)(LAGUID));
             // LAGUID at 71, just above, has no null branch because Guid is a value type. The
             // method never creates one; whatever the caller passes is written.
             if ((OVAMID.HasValue == true)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[72].Value = ((int)(OVAMID.Value));
+                this.Adapter.InsertCommand.Parameters[72].Value = ((int)(OVAMID.Value));
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[72].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[72].Value = global::System.DBNull.Value;
             }
             // VOCHT and PUIN are int? values at 73 and 74. A value of 0 is stored as 0, and only
             // null gives a database null.
             if ((VOCHT.HasValue == true)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[73].Value = ((int)(VOCHT.Value));
+                this.Adapter.InsertCommand.Parameters[73].Value = ((int)(VOCHT.Value));
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[73].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[73].Value = global::System.DBNull.Value;
             }
             if ((PUIN.HasValue == true)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[74].Value = ((int)(PUIN.Value));
+                this.Adapter.InsertCommand.Parameters[74].Value = ((int)(PUIN.Value));
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[74].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[74].Value = global::System.DBNull.Value;
             }
             // VEENSOORT, VEENAMORF and KALK are plain strings at 75 to 77, with the same rule:
             // null becomes DBNull, and an empty string is kept.
             if ((VEENSOORT == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[75].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[75].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[75].Value = ((string)(VEENSOORT));
+                this.Adapter.InsertCommand.Parameters[75].Value = ((string)(VEENSOORT));
             }
             if ((VEENAMORF == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[76].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[76].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[76].Value = ((string)(VEENAMORF));
+                this.Adapter.InsertCommand.Parameters[76].Value = ((string)(VEENAMORF));
             }
             if ((KALK == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[77].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[77].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[77].Value = ((string)(KALK));
+                this.Adapter.InsertCommand.Parameters[77].Value = ((string)(KALK));
             }
             // NIEUWVORM and NIEUWVGRAD form a value/grade pair at 78 and 79. The second pair,
             // NIEUWVORM2 and NIEUWV2GRAD, comes much later, at 100 and 101.
             if ((NIEUWVORM == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[78].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[78].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[78].Value = ((string)(NIEUWVORM));
+                this.Adapter.InsertCommand.Parameters[78].Value = ((string)(NIEUWVORM));
             }
             if ((NIEUWVGRAD == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[79].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[79].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[79].Value = ((string)(NIEUWVGRAD));
+                this.Adapter.InsertCommand.Parameters[79].Value = ((string)(NIEUWVGRAD));
             }
             if ((SEDSTRUCT == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[80].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[80].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[80].Value = ((string)(SEDSTRUCT));
+                this.Adapter.InsertCommand.Parameters[80].Value = ((string)(SEDSTRUCT));
             }
             if ((SEDLGGRENS == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[81].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[81].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[81].Value = ((string)(SEDLGGRENS));
+                this.Adapter.InsertCommand.Parameters[81].Value = ((string)(SEDLGGRENS));
             }
             if ((SEDTREND == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[82].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[82].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[82].Value = ((string)(SEDTREND));
+                this.Adapter.InsertCommand.Parameters[82].Value = ((string)(SEDTREND));
             }
             if ((GEOLINT == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[83].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[83].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[83].Value = ((string)(GEOLINT));
+                this.Adapter.InsertCommand.Parameters[83].Value = ((string)(GEOLINT));
             }
             if ((HORIZONT == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[84].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[84].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[84].Value = ((string)(HORIZONT));
+                this.Adapter.InsertCommand.Parameters[84].Value = ((string)(HORIZONT));
             }
             if ((BODEMKINT == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[85].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[85].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[85].Value = ((string)(BODEMKINT));
+                this.Adapter.InsertCommand.Parameters[85].Value = ((string)(BODEMKINT));
             }
             // The VLEK fields come in two groups of four, INT, HFD, BIJ and GRAD, at 86 to 89 and
             // 91 to 94. STEENSOORT sits between them at 90. Moving STEENSOORT shifts the whole
             // second group.
             if ((VLEKKLINT == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[86].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[86].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[86].Value = ((string)(VLEKKLINT));
+                this.Adapter.InsertCommand.Parameters[86].Value = ((string)(VLEKKLINT));
             }
             if ((VLEKKLHFD == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[87].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[87].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[87].Value = ((string)(VLEKKLHFD));
+                this.Adapter.InsertCommand.Parameters[87].Value = ((string)(VLEKKLHFD));
             }
             if ((VLEKKLBIJ == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[88].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[88].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[88].Value = ((string)(VLEKKLBIJ));
+                this.Adapter.InsertCommand.Parameters[88].Value = ((string)(VLEKKLBIJ));
             }
             if ((VLEKGRAD == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[89].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[89].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[89].Value = ((string)(VLEKGRAD));
+                this.Adapter.InsertCommand.Parameters[89].Value = ((string)(VLEKGRAD));
             }
             if ((STEENSOORT == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[90].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[90].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[90].Value = ((string)(STEENSOORT));
+                this.Adapter.InsertCommand.Parameters[90].Value = ((string)(STEENSOORT));
             }
             if ((VLEK2KLINT == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[91].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[91].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[91].Value = ((string)(VLEK2KLINT));
+                this.Adapter.InsertCommand.Parameters[91].Value = ((string)(VLEK2KLINT));
             }
             if ((VLEK2KLHFD == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[92].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[92].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[92].Value = ((string)(VLEK2KLHFD));
+                this.Adapter.InsertCommand.Parameters[92].Value = ((string)(VLEK2KLHFD));
             }
             if ((VLEK2KLBIJ == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[93].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[93].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[93].Value = ((string)(VLEK2KLBIJ));
+                this.Adapter.InsertCommand.Parameters[93].Value = ((string)(VLEK2KLBIJ));
             }
             if ((VLEK2GRAD == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[94].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[94].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[94].Value = ((string)(VLEK2GRAD));
+                this.Adapter.InsertCommand.Parameters[94].Value = ((string)(VLEK2GRAD));
             }
             if ((ORGAFZETTING == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[95].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[95].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[95].Value = ((string)(ORGAFZETTING));
+                this.Adapter.InsertCommand.Parameters[95].Value = ((string)(ORGAFZETTING));
             }
             if ((ZANDSORT == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[96].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[96].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[96].Value = ((string)(ZANDSORT));
+                this.Adapter.InsertCommand.Parameters[96].Value = ((string)(ZANDSORT));
             }
             if ((GRINDSORT == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[97].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[97].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[97].Value = ((string)(GRINDSORT));
+                this.Adapter.InsertCommand.Parameters[97].Value = ((string)(GRINDSORT));
             }
             // BIOGENBIJMENG and its GRAD are a value/grade pair at 98 and 99. Both are strings,
             // and either may be null on its own.
             if ((BIOGENBIJMENG == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[98].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[98].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[98].Value = ((string)(BIOGENBIJMENG));
+                this.Adapter.InsertCommand.Parameters[98].Value = ((string)(BIOGENBIJMENG));
             }
             if ((BIOGENBIJMENGGRAD == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[99].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[99].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[99].Value = ((string)(BIOGENBIJMENGGRAD));
+                this.Adapter.InsertCommand.Parameters[99].Value = ((string)(BIOGENBIJMENGGRAD));
             }
             if ((NIEUWVORM2 == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[100].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[100].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[100].Value = ((string)(NIEUWVORM2));
+                this.Adapter.InsertCommand.Parameters[100].Value = ((string)(NIEUWVORM2));
             }
             if ((NIEUWV2GRAD == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[101].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[101].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[101].Value = ((string)(NIEUWV2GRAD));
+                this.Adapter.InsertCommand.Parameters[101].Value = ((string)(NIEUWV2GRAD));
             }
             // ARCHINDIC1 to ARCHINDIC5 each take two consecutive indexes, value then GRAD, from
             // 102 to 111. Adding a sixth pair here would shift SleufLengte and every later index.
             if ((ARCHINDIC1 == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[102].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[102].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[102].Value = ((string)(ARCHINDIC1));
+                this.Adapter.InsertCommand.Parameters[102].Value = ((string)(ARCHINDIC1));
             }
             if ((ARCHINDIC1GRAD == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[103].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[103].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[103].Value = ((string)(ARCHINDIC1GRAD));
+                this.Adapter.InsertCommand.Parameters[103].Value = ((string)(ARCHINDIC1GRAD));
             }
             if ((ARCHINDIC2 == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[104].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[104].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[104].Value = ((string)(ARCHINDIC2));
+                this.Adapter.InsertCommand.Parameters[104].Value = ((string)(ARCHINDIC2));
             }
             if ((ARCHINDIC2GRAD == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[105].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[105].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[105].Value = ((string)(ARCHINDIC2GRAD));
+                this.Adapter.InsertCommand.Parameters[105].Value = ((string)(ARCHINDIC2GRAD));
             }
             if ((ARCHINDIC3 == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[106].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[106].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[106].Value = ((string)(ARCHINDIC3));
+                this.Adapter.InsertCommand.Parameters[106].Value = ((string)(ARCHINDIC3));
             }
             if ((ARCHINDIC3GRAD == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[107].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[107].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[107].Value = ((string)(ARCHINDIC3GRAD));
+                this.Adapter.InsertCommand.Parameters[107].Value = ((string)(ARCHINDIC3GRAD));
             }
             if ((ARCHINDIC4 == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[108].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[108].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[108].Value = ((string)(ARCHINDIC4));
+                this.Adapter.InsertCommand.Parameters[108].Value = ((string)(ARCHINDIC4));
             }
             if ((ARCHINDIC4GRAD == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[109].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[109].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[109].Value = ((string)(ARCHINDIC4GRAD));
+                this.Adapter.InsertCommand.Parameters[109].Value = ((string)(ARCHINDIC4GRAD));
             }
             if ((ARCHINDIC5 == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[110].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[110].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[110].Value = ((string)(ARCHINDIC5));
+                this.Adapter.InsertCommand.Parameters[110].Value = ((string)(ARCHINDIC5));
             }
             if ((ARCHINDIC5GRAD == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[111].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[111].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[111].Value = ((string)(ARCHINDIC5GRAD));
+                this.Adapter.InsertCommand.Parameters[111].Value = ((string)(ARCHINDIC5GRAD));
             }
             // SleufLengte, SleufBreedte and SleufVolume are stored independently, and no volume is
             // derived here. For example, a length of 2.0 and a breadth of 0.5 with a null volume
             // store a null volume, not 1.0.
             if ((SleufLengte.HasValue == true)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[112].Value = ((double)(SleufLengte.Value));
+                this.Adapter.InsertCommand.Parameters[112].Value = ((double)(SleufLengte.Value));
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[112].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[112].Value = global::System.DBNull.Value;
             }
             if ((SleufBreedte.HasValue == true)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[113].Value = ((double)(SleufBreedte.Value));
+                this.Adapter.InsertCommand.Parameters[113].Value = ((double)(SleufBreedte.Value));
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[113].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[113].Value = global::System.DBNull.Value;
             }
             if ((SleufVolume.HasValue == true)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[114].Value = ((double)(SleufVolume.Value));
+                this.Adapter.InsertCommand.Parameters[114].Value = ((double)(SleufVolume.Value));
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[114].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[114].Value = global::System.DBNull.Value;
             }
             if ((MonsMeth == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[115].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[115].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[115].Value = ((string)(MonsMeth));
+                this.Adapter.InsertCommand.Parameters[115].Value = ((string)(MonsMeth));
             }
             // Ec is a double at 116 and TypePid an int? at 117. Each gets its own HasValue test,
             // and zero is kept as zero.
             if ((Ec.HasValue == true)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[116].Value = ((double)(Ec.Value));
+                this.Adapter.InsertCommand.Parameters[116].Value = ((double)(Ec.Value));
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[116].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[116].Value = global::System.DBNull.Value;
             }
             if ((TypePid.HasValue == true)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[117].Value = ((int)(TypePid.Value));
+                this.Adapter.InsertCommand.Parameters[117].Value = ((int)(TypePid.Value));
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[117].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[117].Value = global::System.DBNull.Value;
             }
             // DateLastChanged is not stamped by this method. A null stays null in the database,
             // and the caller supplies any time it wants recorded.
             if ((DateLastChanged.HasValue == true)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[118].Value = ((System.DateTime)(DateLastChanged.Value));
+                this.Adapter.InsertCommand.Parameters[118].Value = ((System.DateTime)(DateLastChanged.Value));
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[118].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[118].Value = global::System.DBNull.Value;
             }
             // From here to 148, the code arguments are strings passed through unchanged. No code
             // is looked up or validated here, and an empty code is stored as an empty string, not
             // as null.
             if ((TextureTertiaryCode == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[119].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[119].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[119].Value = ((string)(TextureTertiaryCode));
+                this.Adapter.InsertCommand.Parameters[119].Value = ((string)(TextureTertiaryCode));
             }
             if ((TexturePlasticityCode == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[120].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[120].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[120].Value = ((string)(TexturePlasticityCode));
+                this.Adapter.InsertCommand.Parameters[120].Value = ((string)(TexturePlasticityCode));
             }
             if ((TextureGrainShapeCode == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[121].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[121].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[121].Value = ((string)(TextureGrainShapeCode));
+                this.Adapter.InsertCommand.Parameters[121].Value = ((string)(TextureGrainShapeCode));
             }
             if ((TextureFormCode == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[122].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[122].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[122].Value = ((string)(TextureFormCode));
+                this.Adapter.InsertCommand.Parameters[122].Value = ((string)(TextureFormCode));
             }
             if ((TextureSurfaceCode == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[123].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[123].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[123].Value = ((string)(TextureSurfaceCode));
+                this.Adapter.InsertCommand.Parameters[123].Value = ((string)(TextureSurfaceCode));
             }
             if ((TextureParticleStrengthCode == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[124].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[124].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[124].Value = ((string)(TextureParticleStrengthCode));
+                this.Adapter.InsertCommand.Parameters[124].Value = ((string)(TextureParticleStrengthCode));
             }
             if ((RockShapeCode == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[125].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[125].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[125].Value = ((string)(RockShapeCode));
+                this.Adapter.InsertCommand.Parameters[125].Value = ((string)(RockShapeCode));
             }
             if ((RockWeatheringCode == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[126].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[126].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[126].Value = ((string)(RockWeatheringCode));
+                this.Adapter.InsertCommand.Parameters[126].Value = ((string)(RockWeatheringCode));
             }
             if ((UpperBoundaryDeterminationCode == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[127].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[127].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[127].Value = ((string)(UpperBoundaryDeterminationCode));
+                this.Adapter.InsertCommand.Parameters[127].Value = ((string)(UpperBoundaryDeterminationCode));
             }
             if ((LowerBoundaryDeterminationCode == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[128].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[128].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[128].Value = ((string)(LowerBoundaryDeterminationCode));
+                this.Adapter.InsertCommand.Parameters[128].Value = ((string)(LowerBoundaryDeterminationCode));
             }
             if ((AnthropogenicCode == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[129].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[129].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[129].Value = ((string)(AnthropogenicCode));
+                this.Adapter.InsertCommand.Parameters[129].Value = ((string)(AnthropogenicCode));
             }
             if ((BeddingCode == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[130].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[130].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[130].Value = ((string)(BeddingCode));
+                this.Adapter.InsertCommand.Parameters[130].Value = ((string)(BeddingCode));
             }
             if ((IsRootedCode == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[131].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[131].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[131].Value = ((string)(IsRootedCode));
+                this.Adapter.InsertCommand.Parameters[131].Value = ((string)(IsRootedCode));
             }
             // BZB5 to BZB7 use three consecutive indexes each, value, GRAD and HRKMST, from 132 to
             // 140. This differs from BZB1 to BZB4, whose parts are scattered.
             if ((BZB5 == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[132].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[132].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[132].Value = ((string)(BZB5));
+                this.Adapter.InsertCommand.Parameters[132].Value = ((string)(BZB5));
             }
             if ((BZB5GRAD == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[133].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[133].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[133].Value = ((string)(BZB5GRAD));
+                this.Adapter.InsertCommand.Parameters[133].Value = ((string)(BZB5GRAD));
             }
             if ((BZB5HRKMST == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[134].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[134].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[134].Value = ((string)(BZB5HRKMST));
+                this.Adapter.InsertCommand.Parameters[134].Value = ((string)(BZB5HRKMST));
             }
             if ((BZB6 == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[135].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[135].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[135].Value = ((string)(BZB6));
+                this.Adapter.InsertCommand.Parameters[135].Value = ((string)(BZB6));
             }
             if ((BZB6GRAD == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[136].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[136].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[136].Value = ((string)(BZB6GRAD));
+                this.Adapter.InsertCommand.Parameters[136].Value = ((string)(BZB6GRAD));
             }
             if ((BZB6HRKMST == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[137].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[137].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[137].Value = ((string)(BZB6HRKMST));
+                this.Adapter.InsertCommand.Parameters[137].Value = ((string)(BZB6HRKMST));
             }
             if ((BZB7 == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[138].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[138].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[138].Value = ((string)(BZB7));
+                this.Adapter.InsertCommand.Parameters[138].Value = ((string)(BZB7));
             }
             if ((BZB7GRAD == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[139].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[139].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[139].Value = ((string)(BZB7GRAD));
+                this.Adapter.InsertCommand.Parameters[139].Value = ((string)(BZB7GRAD));
             }
             if ((BZB7HRKMST == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[140].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[140].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[140].Value = ((string)(BZB7HRKMST));
+                this.Adapter.InsertCommand.Parameters[140].Value = ((string)(BZB7HRKMST));
             }
             if ((TENSILESTRENGTHCODE == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[141].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[141].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[141].Value = ((string)(TENSILESTRENGTHCODE));
+                this.Adapter.InsertCommand.Parameters[141].Value = ((string)(TENSILESTRENGTHCODE));
             }
             if ((SampleQualityClassCode == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[142].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[142].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[142].Value = ((string)(SampleQualityClassCode));
+                this.Adapter.InsertCommand.Parameters[142].Value = ((string)(SampleQualityClassCode));
             }
             if ((DisperseInhomogeneityCode == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[143].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[143].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[143].Value = ((string)(DisperseInhomogeneityCode));
+                this.Adapter.InsertCommand.Parameters[143].Value = ((string)(DisperseInhomogeneityCode));
             }
             if ((DrillingProgressCode == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[144].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[144].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[144].Value = ((string)(DrillingProgressCode));
+                this.Adapter.InsertCommand.Parameters[144].Value = ((string)(DrillingProgressCode));
             }
             if ((SecondaryBeddingTypeCode == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[145].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[145].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[145].Value = ((string)(SecondaryBeddingTypeCode));
+                this.Adapter.InsertCommand.Parameters[145].Value = ((string)(SecondaryBeddingTypeCode));
             }
             if ((SecondaryBeddingThicknessCode == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[146].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[146].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[146].Value = ((string)(SecondaryBeddingThicknessCode));
+                this.Adapter.InsertCommand.Parameters[146].Value = ((string)(SecondaryBeddingThicknessCode));
             }
             if ((SecondaryBeddingGradationCode == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[147].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[147].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[147].Value = ((string)(SecondaryBeddingGradationCode));
+                this.Adapter.InsertCommand.Parameters[147].Value = ((string)(SecondaryBeddingGradationCode));
             }
             if ((KQualificationCode == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[148].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[148].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[148].Value = ((string)(KQualificationCode));
+                this.Adapter.InsertCommand.Parameters[148].Value = ((string)(KQualificationCode));
             }
             // ColometricValue is the last nullable double, at 149. StreamlineGUID at 150 follows
             // without a null branch.
             if ((ColometricValue.HasValue == true)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[149].Value = ((double)(ColometricValue.Value));
+                this.Adapter.InsertCommand.Parameters[149].Value = ((double)(ColometricValue.Value));
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[149].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[149].Value = global::System.DBNull.Value;
             }
-            ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[150].Value = ((System.Guid)(StreamlineGUID));
+            this.Adapter.InsertCommand.Parameters[150].Value = ((System.Guid)(StreamlineGUID));
             // StreamlineGUID just above is always sent as given, like LAGUID. This method never
             // generates either one.
             if ((DiscontinuityCauseCode == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[151].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[151].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[151].Value = ((string)(DiscontinuityCauseCode));
+                this.Adapter.InsertCommand.Parameters[151].Value = ((string)(DiscontinuityCauseCode));
             }
             // Index 152 is the last, so the command must hold at least 153 parameters. All values
             // are assigned before the connection is touched. So if there are fewer parameters, the
             // indexer throws here and the connection state is left exactly as it was.
             if ((FieldworkMoistureMethodCode == null)) {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[152].Value = global::System.DBNull.Value;
+                this.Adapter.InsertCommand.Parameters[152].Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.SqlClient.SqlCommand)(this.Adapter.InsertCommand)).Parameters[152].Value = ((string)(FieldworkMoistureMethodCode));
+                this.Adapter.InsertCommand.Parameters[152].Value = ((string)(FieldworkMoistureMethodCode));
             }
             // The state is captured before Open so that the finally block closes the connection
             // only if this call opened it.

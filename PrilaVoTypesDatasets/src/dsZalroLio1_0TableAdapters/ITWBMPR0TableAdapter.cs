@@ -24,16 +24,16 @@ namespace PrilaVo.Types.Datasets.dsZalroLio1_0TableAdapters
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, true)]
         public virtual int Update(int IDPROJECT, global::System.Nullable<int> IDDLPROJ, string PROJCODE2, string PROJNAAM, string PROJTYPE, string PROJFASE, string PROJSTATUS, string AANLEIDING, string HISTORIE, string KADPERCEEL, string KADSECTIE, string KADGEM, string LOCNAAM, string LOCCP, string LOCSTRAAT, string LOCHUISNR, string LOCPC, string LOCPLAATS, string LOCGEM, string LOCPROV, string LOCTEL, string LOCTEL2, string LOCFAX, string LOCEMAIL, string LOCEIG, global::System.Nullable<double> LOCKM, global::System.Nullable<double> LOCX, global::System.Nullable<double> LOCY, global::System.Nullable<double> LOCOPP, string LOCCODE, string LOCGEBR, string LOCTYPE, string LOCMVTYPE, string LOCBOVENGR, string LOCONDERGR, global::System.Nullable<double> LOCLUTBOV, global::System.Nullable<double> LOCLUTOND, global::System.Nullable<double> LOCORGBOV, global::System.Nullable<double> LOCORGOND, string OPDPRCODE1, string OPDPRCODE2, string OPDNAAM, string OPDCP1, string OPDCP2, string ADVPRCODE1, string ADVPRCODE2, string ADVNAAM, string ADVCP1, string ADVCP2, string VLDPRCODE1, string VLDPRCODE2, string VLDNAAM, string VLDCP1, string VLDCP2, string LABPRCODE1, string LABPRCODE2, string LABCODE, string LABCP1, string LABCP2, string RAPNAAM, string RAPCODE, global::System.Nullable<global::System.DateTime> DATOPDS, global::System.Nullable<global::System.DateTime> DATOPDE, global::System.Nullable<global::System.DateTime> DATADVS, global::System.Nullable<global::System.DateTime> DATADVE, global::System.Nullable<global::System.DateTime> DATVLDS, global::System.Nullable<global::System.DateTime> DATVLDE, global::System.Nullable<global::System.DateTime> DATLABS, global::System.Nullable<global::System.DateTime> DATLABE, string CONCL, string CONCLANAL, string CONCLPRIO, string CONCLRAP, string CONCLGR, string CONCLWA, string OPMCONCL, string OPMANAL, string OPMPRIO, string OPMRAP, string OPMGR, string OPMWA, string CONSALG, string CONSVERV, string CONSVERO, string CONSSANE, string OPMCONS, string HYPOTH0, string HYPOTH1, string HYPOTH2, string HYPOTH3, string HYPOTH4, string HYPOTH5, string HYPOTH6, string HYPOTH7, string HYPOTH8, string HYPOTH9, string HYPOTH10, string USER1, string USER2, string USER3, string USER4, string USER5, string USER6, string USER7, string USER8, string USER9, global::System.Nullable<int> AANTBOORP, global::System.Nullable<int> AANTPEILB, global::System.Nullable<int> AANTPOTTEN, global::System.Nullable<int> AANTWATERM, global::System.Nullable<int> AANTFLES, global::System.Nullable<double> AANTMETER, global::System.Nullable<double> ONDSPECIE, global::System.Nullable<double> ONDZAND, global::System.Nullable<double> SANSPECIE, global::System.Nullable<double> SANZAND, global::System.Nullable<double> SLIBDIKTE, string EXTRA1, string EXTRA2, string EXTRA3, string EXTRA5, string EXTRA4, string SELECTIE, global::System.Nullable<int> ARCHIEF, string SOORTPROJ, global::System.Nullable<int> DESK_ID, string COORDSYS, global::System.Nullable<int> NENFORMAAT, string LANDCODE, string BTWNR, global::System.Nullable<int> IDPLREL, global::System.Nullable<int> IDPLCP, global::System.Nullable<int> IDLOCATIE, global::System.Nullable<int> GWFLOWDIRECTION, global::System.Nullable<double> GWDEPTH, global::System.Nullable<double> BOVENGROND, global::System.Nullable<double> ONDERGROND, global::System.Guid PRGUID, global::System.Nullable<int> OVAMID, global::System.Nullable<bool> TESTBARIUM, global::System.Nullable<bool> SEWEROVERFLOW, global::System.Nullable<int> TemplateID, global::System.Nullable<int> ProjectRegionCode, global::System.Nullable<global::System.DateTime> DateLastChanged, global::System.Nullable<global::System.DateTime> DateContentLastChanged, global::System.Guid StreamlineGUID, int Original_IDPROJECT)
         {
-            ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[0])).Value = ((int)(IDPROJECT));
+            this.Adapter.UpdateCommand.Parameters[0].Value = ((int)(IDPROJECT));
             // IDDLPROJ is nullable. When it has no value, DBNull.Value is stored so the column
             // becomes NULL. Zero counts as a value and is written as 0.
             if ((IDDLPROJ.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[1])).Value = ((int)(IDDLPROJ.Value));
+                this.Adapter.UpdateCommand.Parameters[1].Value = ((int)(IDDLPROJ.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[1])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
             // This string pattern repeats for every text field. A null reference becomes
             // DBNull.Value, and any other string, including an empty one, is sent as it is.
@@ -41,499 +41,499 @@ namespace PrilaVo.Types.Datasets.dsZalroLio1_0TableAdapters
             // declared size fails or is cut off by SqlClient, not by this method.
             if ((PROJCODE2 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[2])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[2].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[2])).Value = ((string)(PROJCODE2));
+                this.Adapter.UpdateCommand.Parameters[2].Value = ((string)(PROJCODE2));
             }
             // A null name becomes NULL, and an empty name is kept as an empty string.
             if ((PROJNAAM == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[3])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[3].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[3])).Value = ((string)(PROJNAAM));
+                this.Adapter.UpdateCommand.Parameters[3].Value = ((string)(PROJNAAM));
             }
             // A null PROJTYPE becomes NULL.
             if ((PROJTYPE == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[4])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[4].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[4])).Value = ((string)(PROJTYPE));
+                this.Adapter.UpdateCommand.Parameters[4].Value = ((string)(PROJTYPE));
             }
             // A null PROJFASE becomes NULL.
             if ((PROJFASE == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[5])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[5].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[5])).Value = ((string)(PROJFASE));
+                this.Adapter.UpdateCommand.Parameters[5].Value = ((string)(PROJFASE));
             }
             // A null PROJSTATUS becomes NULL.
             if ((PROJSTATUS == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[6])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[6].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[6])).Value = ((string)(PROJSTATUS));
+                this.Adapter.UpdateCommand.Parameters[6].Value = ((string)(PROJSTATUS));
             }
             // AANLEIDING is free text. Null becomes NULL.
             if ((AANLEIDING == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[7])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[7].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[7])).Value = ((string)(AANLEIDING));
+                this.Adapter.UpdateCommand.Parameters[7].Value = ((string)(AANLEIDING));
             }
             // HISTORIE is free text. Null becomes NULL.
             if ((HISTORIE == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[8])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[8].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[8])).Value = ((string)(HISTORIE));
+                this.Adapter.UpdateCommand.Parameters[8].Value = ((string)(HISTORIE));
             }
             // The land-registry text fields follow the same null-to-DBNull rule.
             if ((KADPERCEEL == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[9])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[9].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[9])).Value = ((string)(KADPERCEEL));
+                this.Adapter.UpdateCommand.Parameters[9].Value = ((string)(KADPERCEEL));
             }
             if ((KADSECTIE == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[10])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[10].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[10])).Value = ((string)(KADSECTIE));
+                this.Adapter.UpdateCommand.Parameters[10].Value = ((string)(KADSECTIE));
             }
             if ((KADGEM == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[11])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[11].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[11])).Value = ((string)(KADGEM));
+                this.Adapter.UpdateCommand.Parameters[11].Value = ((string)(KADGEM));
             }
             // Location text fields at positions 12 to 24 each follow the null-to-DBNull rule on
             // their own. Any one of them can be cleared without affecting the others.
             if ((LOCNAAM == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[12])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[12].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[12])).Value = ((string)(LOCNAAM));
+                this.Adapter.UpdateCommand.Parameters[12].Value = ((string)(LOCNAAM));
             }
             if ((LOCCP == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[13])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[13].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[13])).Value = ((string)(LOCCP));
+                this.Adapter.UpdateCommand.Parameters[13].Value = ((string)(LOCCP));
             }
             if ((LOCSTRAAT == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[14])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[14].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[14])).Value = ((string)(LOCSTRAAT));
+                this.Adapter.UpdateCommand.Parameters[14].Value = ((string)(LOCSTRAAT));
             }
             if ((LOCHUISNR == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[15])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[15].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[15])).Value = ((string)(LOCHUISNR));
+                this.Adapter.UpdateCommand.Parameters[15].Value = ((string)(LOCHUISNR));
             }
             if ((LOCPC == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[16])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[16].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[16])).Value = ((string)(LOCPC));
+                this.Adapter.UpdateCommand.Parameters[16].Value = ((string)(LOCPC));
             }
             if ((LOCPLAATS == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[17])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[17].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[17])).Value = ((string)(LOCPLAATS));
+                this.Adapter.UpdateCommand.Parameters[17].Value = ((string)(LOCPLAATS));
             }
             if ((LOCGEM == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[18])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[18].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[18])).Value = ((string)(LOCGEM));
+                this.Adapter.UpdateCommand.Parameters[18].Value = ((string)(LOCGEM));
             }
             if ((LOCPROV == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[19])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[19].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[19])).Value = ((string)(LOCPROV));
+                this.Adapter.UpdateCommand.Parameters[19].Value = ((string)(LOCPROV));
             }
             if ((LOCTEL == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[20])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[20].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[20])).Value = ((string)(LOCTEL));
+                this.Adapter.UpdateCommand.Parameters[20].Value = ((string)(LOCTEL));
             }
             if ((LOCTEL2 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[21])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[21].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[21])).Value = ((string)(LOCTEL2));
+                this.Adapter.UpdateCommand.Parameters[21].Value = ((string)(LOCTEL2));
             }
             if ((LOCFAX == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[22])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[22].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[22])).Value = ((string)(LOCFAX));
+                this.Adapter.UpdateCommand.Parameters[22].Value = ((string)(LOCFAX));
             }
             if ((LOCEMAIL == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[23])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[23].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[23])).Value = ((string)(LOCEMAIL));
+                this.Adapter.UpdateCommand.Parameters[23].Value = ((string)(LOCEMAIL));
             }
             if ((LOCEIG == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[24])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[24].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[24])).Value = ((string)(LOCEIG));
+                this.Adapter.UpdateCommand.Parameters[24].Value = ((string)(LOCEIG));
             }
             // This pattern repeats for the double fields. HasValue is tested, and a missing value
             // becomes SQL NULL. Values such as NaN or infinity pass through unchanged to the
             // provider.
             if ((LOCKM.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[25])).Value = ((double)(LOCKM.Value));
+                this.Adapter.UpdateCommand.Parameters[25].Value = ((double)(LOCKM.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[25])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[25].Value = global::System.DBNull.Value;
             }
             // The coordinate is stored as given, with no conversion between systems. COORDSYS, at
             // position 126, is written separately and is not checked against these values.
             if ((LOCX.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[26])).Value = ((double)(LOCX.Value));
+                this.Adapter.UpdateCommand.Parameters[26].Value = ((double)(LOCX.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[26])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[26].Value = global::System.DBNull.Value;
             }
             // The Y coordinate is independent of X. One can be NULL while the other has a value.
             if ((LOCY.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[27])).Value = ((double)(LOCY.Value));
+                this.Adapter.UpdateCommand.Parameters[27].Value = ((double)(LOCY.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[27])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[27].Value = global::System.DBNull.Value;
             }
             // A null area becomes NULL, and zero is stored as 0.
             if ((LOCOPP.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[28])).Value = ((double)(LOCOPP.Value));
+                this.Adapter.UpdateCommand.Parameters[28].Value = ((double)(LOCOPP.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[28])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[28].Value = global::System.DBNull.Value;
             }
             // A null LOCCODE becomes NULL.
             if ((LOCCODE == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[29])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[29].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[29])).Value = ((string)(LOCCODE));
+                this.Adapter.UpdateCommand.Parameters[29].Value = ((string)(LOCCODE));
             }
             if ((LOCGEBR == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[30])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[30].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[30])).Value = ((string)(LOCGEBR));
+                this.Adapter.UpdateCommand.Parameters[30].Value = ((string)(LOCGEBR));
             }
             if ((LOCTYPE == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[31])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[31].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[31])).Value = ((string)(LOCTYPE));
+                this.Adapter.UpdateCommand.Parameters[31].Value = ((string)(LOCTYPE));
             }
             if ((LOCMVTYPE == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[32])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[32].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[32])).Value = ((string)(LOCMVTYPE));
+                this.Adapter.UpdateCommand.Parameters[32].Value = ((string)(LOCMVTYPE));
             }
             if ((LOCBOVENGR == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[33])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[33].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[33])).Value = ((string)(LOCBOVENGR));
+                this.Adapter.UpdateCommand.Parameters[33].Value = ((string)(LOCBOVENGR));
             }
             if ((LOCONDERGR == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[34])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[34].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[34])).Value = ((string)(LOCONDERGR));
+                this.Adapter.UpdateCommand.Parameters[34].Value = ((string)(LOCONDERGR));
             }
             // The four double values at positions 35 to 38 are written independently, each
             // becoming NULL when it has no value.
             if ((LOCLUTBOV.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[35])).Value = ((double)(LOCLUTBOV.Value));
+                this.Adapter.UpdateCommand.Parameters[35].Value = ((double)(LOCLUTBOV.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[35])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[35].Value = global::System.DBNull.Value;
             }
             if ((LOCLUTOND.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[36])).Value = ((double)(LOCLUTOND.Value));
+                this.Adapter.UpdateCommand.Parameters[36].Value = ((double)(LOCLUTOND.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[36])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[36].Value = global::System.DBNull.Value;
             }
             if ((LOCORGBOV.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[37])).Value = ((double)(LOCORGBOV.Value));
+                this.Adapter.UpdateCommand.Parameters[37].Value = ((double)(LOCORGBOV.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[37])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[37].Value = global::System.DBNull.Value;
             }
             if ((LOCORGOND.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[38])).Value = ((double)(LOCORGOND.Value));
+                this.Adapter.UpdateCommand.Parameters[38].Value = ((double)(LOCORGOND.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[38])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[38].Value = global::System.DBNull.Value;
             }
             // The client fields at positions 39 to 43 each map null to NULL.
             if ((OPDPRCODE1 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[39])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[39].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[39])).Value = ((string)(OPDPRCODE1));
+                this.Adapter.UpdateCommand.Parameters[39].Value = ((string)(OPDPRCODE1));
             }
             if ((OPDPRCODE2 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[40])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[40].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[40])).Value = ((string)(OPDPRCODE2));
+                this.Adapter.UpdateCommand.Parameters[40].Value = ((string)(OPDPRCODE2));
             }
             if ((OPDNAAM == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[41])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[41].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[41])).Value = ((string)(OPDNAAM));
+                this.Adapter.UpdateCommand.Parameters[41].Value = ((string)(OPDNAAM));
             }
             if ((OPDCP1 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[42])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[42].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[42])).Value = ((string)(OPDCP1));
+                this.Adapter.UpdateCommand.Parameters[42].Value = ((string)(OPDCP1));
             }
             if ((OPDCP2 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[43])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[43].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[43])).Value = ((string)(OPDCP2));
+                this.Adapter.UpdateCommand.Parameters[43].Value = ((string)(OPDCP2));
             }
             // The adviser fields at positions 44 to 48 follow the same rule.
             if ((ADVPRCODE1 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[44])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[44].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[44])).Value = ((string)(ADVPRCODE1));
+                this.Adapter.UpdateCommand.Parameters[44].Value = ((string)(ADVPRCODE1));
             }
             if ((ADVPRCODE2 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[45])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[45].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[45])).Value = ((string)(ADVPRCODE2));
+                this.Adapter.UpdateCommand.Parameters[45].Value = ((string)(ADVPRCODE2));
             }
             if ((ADVNAAM == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[46])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[46].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[46])).Value = ((string)(ADVNAAM));
+                this.Adapter.UpdateCommand.Parameters[46].Value = ((string)(ADVNAAM));
             }
             if ((ADVCP1 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[47])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[47].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[47])).Value = ((string)(ADVCP1));
+                this.Adapter.UpdateCommand.Parameters[47].Value = ((string)(ADVCP1));
             }
             if ((ADVCP2 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[48])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[48].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[48])).Value = ((string)(ADVCP2));
+                this.Adapter.UpdateCommand.Parameters[48].Value = ((string)(ADVCP2));
             }
             // The field-party fields at positions 49 to 53 follow the same rule.
             if ((VLDPRCODE1 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[49])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[49].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[49])).Value = ((string)(VLDPRCODE1));
+                this.Adapter.UpdateCommand.Parameters[49].Value = ((string)(VLDPRCODE1));
             }
             if ((VLDPRCODE2 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[50])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[50].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[50])).Value = ((string)(VLDPRCODE2));
+                this.Adapter.UpdateCommand.Parameters[50].Value = ((string)(VLDPRCODE2));
             }
             if ((VLDNAAM == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[51])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[51].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[51])).Value = ((string)(VLDNAAM));
+                this.Adapter.UpdateCommand.Parameters[51].Value = ((string)(VLDNAAM));
             }
             if ((VLDCP1 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[52])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[52].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[52])).Value = ((string)(VLDCP1));
+                this.Adapter.UpdateCommand.Parameters[52].Value = ((string)(VLDCP1));
             }
             if ((VLDCP2 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[53])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[53].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[53])).Value = ((string)(VLDCP2));
+                this.Adapter.UpdateCommand.Parameters[53].Value = ((string)(VLDCP2));
             }
             // The lab fields at positions 54 to 58 follow the same rule.
             if ((LABPRCODE1 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[54])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[54].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[54])).Value = ((string)(LABPRCODE1));
+                this.Adapter.UpdateCommand.Parameters[54].Value = ((string)(LABPRCODE1));
             }
             if ((LABPRCODE2 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[55])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[55].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[55])).Value = ((string)(LABPRCODE2));
+                this.Adapter.UpdateCommand.Parameters[55].Value = ((string)(LABPRCODE2));
             }
             if ((LABCODE == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[56])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[56].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[56])).Value = ((string)(LABCODE));
+                this.Adapter.UpdateCommand.Parameters[56].Value = ((string)(LABCODE));
             }
             if ((LABCP1 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[57])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[57].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[57])).Value = ((string)(LABCP1));
+                this.Adapter.UpdateCommand.Parameters[57].Value = ((string)(LABCP1));
             }
             if ((LABCP2 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[58])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[58].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[58])).Value = ((string)(LABCP2));
+                this.Adapter.UpdateCommand.Parameters[58].Value = ((string)(LABCP2));
             }
             // The report name and code map null to NULL.
             if ((RAPNAAM == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[59])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[59].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[59])).Value = ((string)(RAPNAAM));
+                this.Adapter.UpdateCommand.Parameters[59].Value = ((string)(RAPNAAM));
             }
             if ((RAPCODE == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[60])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[60].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[60])).Value = ((string)(RAPCODE));
+                this.Adapter.UpdateCommand.Parameters[60].Value = ((string)(RAPCODE));
             }
             // This pattern repeats for the date fields. A DateTime is written with its Kind as it
             // stands, and a missing date becomes NULL. An out-of-range value for the column type,
@@ -541,721 +541,721 @@ namespace PrilaVo.Types.Datasets.dsZalroLio1_0TableAdapters
             // when the command runs and not here.
             if ((DATOPDS.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[61])).Value = ((System.DateTime)(DATOPDS.Value));
+                this.Adapter.UpdateCommand.Parameters[61].Value = ((System.DateTime)(DATOPDS.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[61])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[61].Value = global::System.DBNull.Value;
             }
             // Start and end dates are set separately. Nothing here checks that an end date falls
             // after its start date.
             if ((DATOPDE.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[62])).Value = ((System.DateTime)(DATOPDE.Value));
+                this.Adapter.UpdateCommand.Parameters[62].Value = ((System.DateTime)(DATOPDE.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[62])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[62].Value = global::System.DBNull.Value;
             }
             // Null adviser dates clear their columns.
             if ((DATADVS.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[63])).Value = ((System.DateTime)(DATADVS.Value));
+                this.Adapter.UpdateCommand.Parameters[63].Value = ((System.DateTime)(DATADVS.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[63])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[63].Value = global::System.DBNull.Value;
             }
             if ((DATADVE.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[64])).Value = ((System.DateTime)(DATADVE.Value));
+                this.Adapter.UpdateCommand.Parameters[64].Value = ((System.DateTime)(DATADVE.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[64])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[64].Value = global::System.DBNull.Value;
             }
             // Null field dates clear their columns.
             if ((DATVLDS.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[65])).Value = ((System.DateTime)(DATVLDS.Value));
+                this.Adapter.UpdateCommand.Parameters[65].Value = ((System.DateTime)(DATVLDS.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[65])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[65].Value = global::System.DBNull.Value;
             }
             if ((DATVLDE.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[66])).Value = ((System.DateTime)(DATVLDE.Value));
+                this.Adapter.UpdateCommand.Parameters[66].Value = ((System.DateTime)(DATVLDE.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[66])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[66].Value = global::System.DBNull.Value;
             }
             // Null lab dates clear their columns.
             if ((DATLABS.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[67])).Value = ((System.DateTime)(DATLABS.Value));
+                this.Adapter.UpdateCommand.Parameters[67].Value = ((System.DateTime)(DATLABS.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[67])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[67].Value = global::System.DBNull.Value;
             }
             if ((DATLABE.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[68])).Value = ((System.DateTime)(DATLABE.Value));
+                this.Adapter.UpdateCommand.Parameters[68].Value = ((System.DateTime)(DATLABE.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[68])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[68].Value = global::System.DBNull.Value;
             }
             // The conclusion and remark texts at positions 69 to 85 are written as given, with no
             // length check here.
             if ((CONCL == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[69])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[69].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[69])).Value = ((string)(CONCL));
+                this.Adapter.UpdateCommand.Parameters[69].Value = ((string)(CONCL));
             }
             if ((CONCLANAL == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[70])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[70].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[70])).Value = ((string)(CONCLANAL));
+                this.Adapter.UpdateCommand.Parameters[70].Value = ((string)(CONCLANAL));
             }
             if ((CONCLPRIO == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[71])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[71].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[71])).Value = ((string)(CONCLPRIO));
+                this.Adapter.UpdateCommand.Parameters[71].Value = ((string)(CONCLPRIO));
             }
             if ((CONCLRAP == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[72])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[72].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[72])).Value = ((string)(CONCLRAP));
+                this.Adapter.UpdateCommand.Parameters[72].Value = ((string)(CONCLRAP));
             }
             if ((CONCLGR == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[73])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[73].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[73])).Value = ((string)(CONCLGR));
+                this.Adapter.UpdateCommand.Parameters[73].Value = ((string)(CONCLGR));
             }
             if ((CONCLWA == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[74])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[74].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[74])).Value = ((string)(CONCLWA));
+                this.Adapter.UpdateCommand.Parameters[74].Value = ((string)(CONCLWA));
             }
             if ((OPMCONCL == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[75])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[75].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[75])).Value = ((string)(OPMCONCL));
+                this.Adapter.UpdateCommand.Parameters[75].Value = ((string)(OPMCONCL));
             }
             if ((OPMANAL == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[76])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[76].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[76])).Value = ((string)(OPMANAL));
+                this.Adapter.UpdateCommand.Parameters[76].Value = ((string)(OPMANAL));
             }
             if ((OPMPRIO == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[77])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[77].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[77])).Value = ((string)(OPMPRIO));
+                this.Adapter.UpdateCommand.Parameters[77].Value = ((string)(OPMPRIO));
             }
             if ((OPMRAP == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[78])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[78].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[78])).Value = ((string)(OPMRAP));
+                this.Adapter.UpdateCommand.Parameters[78].Value = ((string)(OPMRAP));
             }
             if ((OPMGR == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[79])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[79].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[79])).Value = ((string)(OPMGR));
+                this.Adapter.UpdateCommand.Parameters[79].Value = ((string)(OPMGR));
             }
             if ((OPMWA == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[80])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[80].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[80])).Value = ((string)(OPMWA));
+                this.Adapter.UpdateCommand.Parameters[80].Value = ((string)(OPMWA));
             }
             if ((CONSALG == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[81])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[81].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[81])).Value = ((string)(CONSALG));
+                this.Adapter.UpdateCommand.Parameters[81].Value = ((string)(CONSALG));
             }
             if ((CONSVERV == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[82])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[82].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[82])).Value = ((string)(CONSVERV));
+                this.Adapter.UpdateCommand.Parameters[82].Value = ((string)(CONSVERV));
             }
             if ((CONSVERO == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[83])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[83].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[83])).Value = ((string)(CONSVERO));
+                this.Adapter.UpdateCommand.Parameters[83].Value = ((string)(CONSVERO));
             }
             if ((CONSSANE == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[84])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[84].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[84])).Value = ((string)(CONSSANE));
+                this.Adapter.UpdateCommand.Parameters[84].Value = ((string)(CONSSANE));
             }
             if ((OPMCONS == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[85])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[85].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[85])).Value = ((string)(OPMCONS));
+                this.Adapter.UpdateCommand.Parameters[85].Value = ((string)(OPMCONS));
             }
             // HYPOTH0 to HYPOTH10 fill positions 86 to 96 in that order.
             if ((HYPOTH0 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[86])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[86].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[86])).Value = ((string)(HYPOTH0));
+                this.Adapter.UpdateCommand.Parameters[86].Value = ((string)(HYPOTH0));
             }
             if ((HYPOTH1 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[87])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[87].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[87])).Value = ((string)(HYPOTH1));
+                this.Adapter.UpdateCommand.Parameters[87].Value = ((string)(HYPOTH1));
             }
             if ((HYPOTH2 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[88])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[88].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[88])).Value = ((string)(HYPOTH2));
+                this.Adapter.UpdateCommand.Parameters[88].Value = ((string)(HYPOTH2));
             }
             if ((HYPOTH3 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[89])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[89].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[89])).Value = ((string)(HYPOTH3));
+                this.Adapter.UpdateCommand.Parameters[89].Value = ((string)(HYPOTH3));
             }
             if ((HYPOTH4 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[90])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[90].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[90])).Value = ((string)(HYPOTH4));
+                this.Adapter.UpdateCommand.Parameters[90].Value = ((string)(HYPOTH4));
             }
             if ((HYPOTH5 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[91])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[91].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[91])).Value = ((string)(HYPOTH5));
+                this.Adapter.UpdateCommand.Parameters[91].Value = ((string)(HYPOTH5));
             }
             if ((HYPOTH6 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[92])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[92].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[92])).Value = ((string)(HYPOTH6));
+                this.Adapter.UpdateCommand.Parameters[92].Value = ((string)(HYPOTH6));
             }
             if ((HYPOTH7 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[93])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[93].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[93])).Value = ((string)(HYPOTH7));
+                this.Adapter.UpdateCommand.Parameters[93].Value = ((string)(HYPOTH7));
             }
             if ((HYPOTH8 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[94])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[94].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[94])).Value = ((string)(HYPOTH8));
+                this.Adapter.UpdateCommand.Parameters[94].Value = ((string)(HYPOTH8));
             }
             if ((HYPOTH9 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[95])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[95].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[95])).Value = ((string)(HYPOTH9));
+                this.Adapter.UpdateCommand.Parameters[95].Value = ((string)(HYPOTH9));
             }
             if ((HYPOTH10 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[96])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[96].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[96])).Value = ((string)(HYPOTH10));
+                this.Adapter.UpdateCommand.Parameters[96].Value = ((string)(HYPOTH10));
             }
             // USER1 to USER9 fill positions 97 to 105 in that order.
             if ((USER1 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[97])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[97].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[97])).Value = ((string)(USER1));
+                this.Adapter.UpdateCommand.Parameters[97].Value = ((string)(USER1));
             }
             if ((USER2 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[98])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[98].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[98])).Value = ((string)(USER2));
+                this.Adapter.UpdateCommand.Parameters[98].Value = ((string)(USER2));
             }
             if ((USER3 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[99])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[99].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[99])).Value = ((string)(USER3));
+                this.Adapter.UpdateCommand.Parameters[99].Value = ((string)(USER3));
             }
             if ((USER4 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[100])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[100].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[100])).Value = ((string)(USER4));
+                this.Adapter.UpdateCommand.Parameters[100].Value = ((string)(USER4));
             }
             if ((USER5 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[101])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[101].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[101])).Value = ((string)(USER5));
+                this.Adapter.UpdateCommand.Parameters[101].Value = ((string)(USER5));
             }
             if ((USER6 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[102])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[102].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[102])).Value = ((string)(USER6));
+                this.Adapter.UpdateCommand.Parameters[102].Value = ((string)(USER6));
             }
             if ((USER7 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[103])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[103].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[103])).Value = ((string)(USER7));
+                this.Adapter.UpdateCommand.Parameters[103].Value = ((string)(USER7));
             }
             if ((USER8 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[104])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[104].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[104])).Value = ((string)(USER8));
+                this.Adapter.UpdateCommand.Parameters[104].Value = ((string)(USER8));
             }
             if ((USER9 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[105])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[105].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[105])).Value = ((string)(USER9));
+                this.Adapter.UpdateCommand.Parameters[105].Value = ((string)(USER9));
             }
             // This pattern repeats for the count fields. A null count becomes SQL NULL, which is
             // different from zero, so a count of 0 is stored as 0. Negative counts are not
             // rejected here.
             if ((AANTBOORP.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[106])).Value = ((int)(AANTBOORP.Value));
+                this.Adapter.UpdateCommand.Parameters[106].Value = ((int)(AANTBOORP.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[106])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[106].Value = global::System.DBNull.Value;
             }
             if ((AANTPEILB.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[107])).Value = ((int)(AANTPEILB.Value));
+                this.Adapter.UpdateCommand.Parameters[107].Value = ((int)(AANTPEILB.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[107])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[107].Value = global::System.DBNull.Value;
             }
             if ((AANTPOTTEN.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[108])).Value = ((int)(AANTPOTTEN.Value));
+                this.Adapter.UpdateCommand.Parameters[108].Value = ((int)(AANTPOTTEN.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[108])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[108].Value = global::System.DBNull.Value;
             }
             if ((AANTWATERM.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[109])).Value = ((int)(AANTWATERM.Value));
+                this.Adapter.UpdateCommand.Parameters[109].Value = ((int)(AANTWATERM.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[109])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[109].Value = global::System.DBNull.Value;
             }
             if ((AANTFLES.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[110])).Value = ((int)(AANTFLES.Value));
+                this.Adapter.UpdateCommand.Parameters[110].Value = ((int)(AANTFLES.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[110])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[110].Value = global::System.DBNull.Value;
             }
             // AANTMETER is a double, unlike the integer counts around it, so fractional values are
             // kept.
             if ((AANTMETER.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[111])).Value = ((double)(AANTMETER.Value));
+                this.Adapter.UpdateCommand.Parameters[111].Value = ((double)(AANTMETER.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[111])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[111].Value = global::System.DBNull.Value;
             }
             // The volume doubles at positions 112 to 116 each become NULL when they are missing.
             if ((ONDSPECIE.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[112])).Value = ((double)(ONDSPECIE.Value));
+                this.Adapter.UpdateCommand.Parameters[112].Value = ((double)(ONDSPECIE.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[112])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[112].Value = global::System.DBNull.Value;
             }
             if ((ONDZAND.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[113])).Value = ((double)(ONDZAND.Value));
+                this.Adapter.UpdateCommand.Parameters[113].Value = ((double)(ONDZAND.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[113])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[113].Value = global::System.DBNull.Value;
             }
             if ((SANSPECIE.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[114])).Value = ((double)(SANSPECIE.Value));
+                this.Adapter.UpdateCommand.Parameters[114].Value = ((double)(SANSPECIE.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[114])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[114].Value = global::System.DBNull.Value;
             }
             if ((SANZAND.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[115])).Value = ((double)(SANZAND.Value));
+                this.Adapter.UpdateCommand.Parameters[115].Value = ((double)(SANZAND.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[115])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[115].Value = global::System.DBNull.Value;
             }
             if ((SLIBDIKTE.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[116])).Value = ((double)(SLIBDIKTE.Value));
+                this.Adapter.UpdateCommand.Parameters[116].Value = ((double)(SLIBDIKTE.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[116])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[116].Value = global::System.DBNull.Value;
             }
             // The EXTRA text fields map null to NULL.
             if ((EXTRA1 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[117])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[117].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[117])).Value = ((string)(EXTRA1));
+                this.Adapter.UpdateCommand.Parameters[117].Value = ((string)(EXTRA1));
             }
             if ((EXTRA2 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[118])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[118].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[118])).Value = ((string)(EXTRA2));
+                this.Adapter.UpdateCommand.Parameters[118].Value = ((string)(EXTRA2));
             }
             if ((EXTRA3 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[119])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[119].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[119])).Value = ((string)(EXTRA3));
+                this.Adapter.UpdateCommand.Parameters[119].Value = ((string)(EXTRA3));
             }
             // Position 120 takes EXTRA5 and position 121 takes EXTRA4, which follows the order of
             // the method's arguments and not the number in their names. Any change to these two
             // assignments must keep each argument matched to the parameter at that position.
             if ((EXTRA5 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[120])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[120].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[120])).Value = ((string)(EXTRA5));
+                this.Adapter.UpdateCommand.Parameters[120].Value = ((string)(EXTRA5));
             }
             // EXTRA4 goes to position 121, after EXTRA5. The positions follow the argument list.
             if ((EXTRA4 == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[121])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[121].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[121])).Value = ((string)(EXTRA4));
+                this.Adapter.UpdateCommand.Parameters[121].Value = ((string)(EXTRA4));
             }
             // SELECTIE follows the null-to-DBNull rule.
             if ((SELECTIE == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[122])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[122].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[122])).Value = ((string)(SELECTIE));
+                this.Adapter.UpdateCommand.Parameters[122].Value = ((string)(SELECTIE));
             }
             // ARCHIEF is a nullable int. Null stores NULL, and any integer, including 0, is stored
             // as it is.
             if ((ARCHIEF.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[123])).Value = ((int)(ARCHIEF.Value));
+                this.Adapter.UpdateCommand.Parameters[123].Value = ((int)(ARCHIEF.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[123])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[123].Value = global::System.DBNull.Value;
             }
             // SOORTPROJ follows the null-to-DBNull rule.
             if ((SOORTPROJ == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[124])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[124].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[124])).Value = ((string)(SOORTPROJ));
+                this.Adapter.UpdateCommand.Parameters[124].Value = ((string)(SOORTPROJ));
             }
             // A null DESK_ID clears the column.
             if ((DESK_ID.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[125])).Value = ((int)(DESK_ID.Value));
+                this.Adapter.UpdateCommand.Parameters[125].Value = ((int)(DESK_ID.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[125])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[125].Value = global::System.DBNull.Value;
             }
             // COORDSYS is text stored as given. It is not checked against LOCX or LOCY.
             if ((COORDSYS == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[126])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[126].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[126])).Value = ((string)(COORDSYS));
+                this.Adapter.UpdateCommand.Parameters[126].Value = ((string)(COORDSYS));
             }
             // A null NENFORMAAT clears the column. No range check is made here.
             if ((NENFORMAAT.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[127])).Value = ((int)(NENFORMAAT.Value));
+                this.Adapter.UpdateCommand.Parameters[127].Value = ((int)(NENFORMAAT.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[127])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[127].Value = global::System.DBNull.Value;
             }
             // LANDCODE and BTWNR are strings stored as given. Their format is not validated here.
             if ((LANDCODE == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[128])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[128].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[128])).Value = ((string)(LANDCODE));
+                this.Adapter.UpdateCommand.Parameters[128].Value = ((string)(LANDCODE));
             }
             // A null BTWNR becomes NULL.
             if ((BTWNR == null))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[129])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[129].Value = global::System.DBNull.Value;
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[129])).Value = ((string)(BTWNR));
+                this.Adapter.UpdateCommand.Parameters[129].Value = ((string)(BTWNR));
             }
             // The link identifiers IDPLREL, IDPLCP and IDLOCATIE are nullable. A missing value
             // stores NULL. Nothing here checks that the referenced row exists, so a foreign key,
             // if there is one, fails when the command runs.
             if ((IDPLREL.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[130])).Value = ((int)(IDPLREL.Value));
+                this.Adapter.UpdateCommand.Parameters[130].Value = ((int)(IDPLREL.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[130])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[130].Value = global::System.DBNull.Value;
             }
             if ((IDPLCP.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[131])).Value = ((int)(IDPLCP.Value));
+                this.Adapter.UpdateCommand.Parameters[131].Value = ((int)(IDPLCP.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[131])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[131].Value = global::System.DBNull.Value;
             }
             // A null IDLOCATIE unlinks the location by writing NULL.
             if ((IDLOCATIE.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[132])).Value = ((int)(IDLOCATIE.Value));
+                this.Adapter.UpdateCommand.Parameters[132].Value = ((int)(IDLOCATIE.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[132])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[132].Value = global::System.DBNull.Value;
             }
             // GWFLOWDIRECTION is an integer. Null clears it, and the value is not range-checked
             // here.
             if ((GWFLOWDIRECTION.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[133])).Value = ((int)(GWFLOWDIRECTION.Value));
+                this.Adapter.UpdateCommand.Parameters[133].Value = ((int)(GWFLOWDIRECTION.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[133])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[133].Value = global::System.DBNull.Value;
             }
             // GWDEPTH is a double passed through unchanged, or NULL when it is absent.
             if ((GWDEPTH.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[134])).Value = ((double)(GWDEPTH.Value));
+                this.Adapter.UpdateCommand.Parameters[134].Value = ((double)(GWDEPTH.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[134])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[134].Value = global::System.DBNull.Value;
             }
             // BOVENGROND and ONDERGROND are nullable doubles, separate from the LOCBOVENGR and
             // LOCONDERGR strings.
             if ((BOVENGROND.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[135])).Value = ((double)(BOVENGROND.Value));
+                this.Adapter.UpdateCommand.Parameters[135].Value = ((double)(BOVENGROND.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[135])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[135].Value = global::System.DBNull.Value;
             }
             // A null ONDERGROND clears the column.
             if ((ONDERGROND.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[136])).Value = ((double)(ONDERGROND.Value));
+                this.Adapter.UpdateCommand.Parameters[136].Value = ((double)(ONDERGROND.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[136])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[136].Value = global::System.DBNull.Value;
             }
-            ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[137])).Value = ((System.Guid)(PRGUID));
+            this.Adapter.UpdateCommand.Parameters[137].Value = ((System.Guid)(PRGUID));
             // A null OVAMID clears the column. Zero is a real value and is written as 0.
             if ((OVAMID.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[138])).Value = ((int)(OVAMID.Value));
+                this.Adapter.UpdateCommand.Parameters[138].Value = ((int)(OVAMID.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[138])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[138].Value = global::System.DBNull.Value;
             }
             // The flags are nullable, so there are three states. True and false are written as
             // bits, and a missing value is written as SQL NULL, not as false.
             if ((TESTBARIUM.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[139])).Value = ((bool)(TESTBARIUM.Value));
+                this.Adapter.UpdateCommand.Parameters[139].Value = ((bool)(TESTBARIUM.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[139])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[139].Value = global::System.DBNull.Value;
             }
             // A null SEWEROVERFLOW is stored as NULL. It is not treated as false.
             if ((SEWEROVERFLOW.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[140])).Value = ((bool)(SEWEROVERFLOW.Value));
+                this.Adapter.UpdateCommand.Parameters[140].Value = ((bool)(SEWEROVERFLOW.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[140])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[140].Value = global::System.DBNull.Value;
             }
             // A null TemplateID clears the column.
             if ((TemplateID.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[141])).Value = ((int)(TemplateID.Value));
+                this.Adapter.UpdateCommand.Parameters[141].Value = ((int)(TemplateID.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[141])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[141].Value = global::System.DBNull.Value;
             }
             // A null ProjectRegionCode clears the column.
             if ((ProjectRegionCode.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[142])).Value = ((int)(ProjectRegionCode.Value));
+                this.Adapter.UpdateCommand.Parameters[142].Value = ((int)(ProjectRegionCode.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[142])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[142].Value = global::System.DBNull.Value;
             }
             // DateLastChanged is passed through unchanged. If the caller passes null, the stored
             // timestamp is cleared and not kept.
             if ((DateLastChanged.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[143])).Value = ((System.DateTime)(DateLastChanged.Value));
+                this.Adapter.UpdateCommand.Parameters[143].Value = ((System.DateTime)(DateLastChanged.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[143])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[143].Value = global::System.DBNull.Value;
             }
             // The two change timestamps are written exactly as passed. Nothing here sets them to
             // the current time, so a caller that wants them updated must supply the new values.
             // Null clears the column.
             if ((DateContentLastChanged.HasValue == true))
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[144])).Value = ((System.DateTime)(DateContentLastChanged.Value));
+                this.Adapter.UpdateCommand.Parameters[144].Value = ((System.DateTime)(DateContentLastChanged.Value));
             }
             else
             {
-                ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[144])).Value = global::System.DBNull.Value;
+                this.Adapter.UpdateCommand.Parameters[144].Value = global::System.DBNull.Value;
             }
-            ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[145])).Value = ((System.Guid)(StreamlineGUID));
-            ((global::System.Data.SqlClient.SqlParameter)(this.Adapter.UpdateCommand.Parameters[146])).Value = ((int)(Original_IDPROJECT));
+            this.Adapter.UpdateCommand.Parameters[145].Value = ((System.Guid)(StreamlineGUID));
+            this.Adapter.UpdateCommand.Parameters[146].Value = ((int)(Original_IDPROJECT));
             // The state is captured before any Open call. The finally block needs to know whether
             // this method or the caller opened the connection. Reading the state after the open
             // would always report Open, and the connection would then never be closed.
